@@ -12,8 +12,6 @@ namespace ASP {
     using System.Net.Mail;
     using System.Security.Cryptography;
     using System.Diagnostics;
-    using FarPoint.Web.Spread;
-    using FarPoint.Web.Spread.Model;
     
     
     public partial class studentmod_studadmissionselection_aspx : StudAdmissionSelection, System.Web.IHttpHandler {
@@ -347,8 +345,6 @@ namespace __ASP {
     using System.Web.Security;
     using System.Web.Profile;
     using System.ComponentModel.Design;
-    using FarPoint.Web.Spread;
-    using FarPoint.Web.Spread.Model;
     using System.Data.SqlClient;
     using System.Diagnostics;
     
@@ -366,11 +362,6 @@ namespace __ASP {
         /// Each method returns a new page instance per call, so no page object is shared between
         /// requests.
         /// </summary>
-        private static object Create_ASP_studentmod_deptmentgrouping_aspx() {
-            ASP.studentmod_deptmentgrouping_aspx result = new ASP.studentmod_deptmentgrouping_aspx();
-            return result;
-        }
-        
         private static object Create_ASP_studentmod_studadmissionselection_aspx() {
             ASP.studentmod_studadmissionselection_aspx result = new ASP.studentmod_studadmissionselection_aspx();
             return result;

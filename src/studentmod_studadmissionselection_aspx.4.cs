@@ -13,7 +13,6 @@ namespace ASP {
     using System.Xml.Serialization;
     using System.Drawing;
     using AjaxControlToolkit;
-    using FarPoint.Web.Spread;
     using System.Data.SqlClient;
     using Microsoft.VisualBasic;
     

@@ -9,7 +9,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
 namespace ASP {
-    using Gios.Pdf;
     using System.Net.Mail;
     using System.Data.Sql;
     using System.Data.SqlClient;
