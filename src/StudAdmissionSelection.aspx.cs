@@ -1,3 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Npgsql;
+
+/// <summary>
+/// The admission selection page: the admission office lists the applicants, calls them for
+/// interview or rejects them, admits them with seat type, concession and fees, records the
+/// admission details and photo, and sends SMS.
+/// </summary>
 public partial class StudAdmissionSelection : System.Web.UI.Page
 {
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl certificate_detdownload;
@@ -387,227 +402,521 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl majorsubjectspan;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl alliedmajorspan;
 
-    protected void Button13_Click(object sender, System.EventArgs e)
+
+    private const string DateFormat = "dd/MM/yyyy";
+
+    // The columns that the applicant list can show: header, then the SQL expression over
+    // applyn a, degree g, course c, department dp and the community cm.
+    private static readonly string[][] ListColumns =
+    {
+        new[] { "Application No", "a.app_formno" },
+        new[] { "Name", "a.stud_name || coalesce(' ' || a.lastname, '')" },
+        new[] { "Degree", "c.course_name" },
+        new[] { "Department", "dp.dept_name" },
+        new[] { "Mobile No", "a.mobile" },
+        new[] { "Status", "CASE a.status WHEN 1 THEN 'Called for interview' WHEN 2 THEN 'Admitted' WHEN 3 THEN 'Rejected' ELSE 'Applied' END" },
+        new[] { "Date of Birth", "to_char(a.dob, 'DD/MM/YYYY')" },
+        new[] { "Gender", "a.sex" },
+        new[] { "Community", "cm.textval" },
+        new[] { "Parent Name", "a.parent_name" },
+        new[] { "Email", "a.email" },
+        new[] { "Applied On", "to_char(a.date_applied, 'DD/MM/YYYY')" },
+        new[] { "Interview Date", "to_char(a.interview_date, 'DD/MM/YYYY')" },
+        new[] { "Reject Reason", "rr.textval" }
+    };
+
+    private static readonly string[] DefaultColumns = { "Application No", "Name", "Degree", "Department", "Mobile No", "Status" };
+
+    #region Database
+
+    private static NpgsqlConnection Open()
+    {
+        NpgsqlConnection con = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["DSN"].ConnectionString);
+        con.Open();
+        return con;
+    }
+
+    private static NpgsqlCommand Command(NpgsqlConnection con, string sql, object[] values)
+    {
+        NpgsqlCommand cmd = new NpgsqlCommand(sql, con);
+        for (int i = 0; i < values.Length; i++)
+            cmd.Parameters.AddWithValue("p" + i, values[i] ?? DBNull.Value);
+        return cmd;
+    }
+
+    // Runs a query whose values are @p0, @p1, ... in order.
+    protected static DataTable Select(string sql, params object[] values)
+    {
+        using (NpgsqlConnection con = Open())
+        using (NpgsqlCommand cmd = Command(con, sql, values))
+        {
+            DataTable dt = new DataTable();
+            dt.Load(cmd.ExecuteReader());
+            return dt;
+        }
+    }
+
+    protected static int Execute(string sql, params object[] values)
+    {
+        using (NpgsqlConnection con = Open())
+        using (NpgsqlCommand cmd = Command(con, sql, values))
+            return cmd.ExecuteNonQuery();
+    }
+
+    private static void Fill(ListControl list, DataTable dt, string text, string value)
+    {
+        list.Items.Clear();
+        list.DataSource = dt;
+        list.DataTextField = text;
+        list.DataValueField = value;
+        list.DataBind();
+    }
+
+    private static void FillTextVal(ListControl list, string criteria)
+    {
+        Fill(list, Select("SELECT textcode, textval FROM textvaltable WHERE textcriteria = @p0 ORDER BY textcode", criteria), "textval", "textcode");
+    }
+
+    private static int ToInt(string value)
+    {
+        int result;
+        return int.TryParse(value, out result) ? result : 0;
+    }
+
+    private static bool TryDate(string text, out DateTime date)
+    {
+        return DateTime.TryParseExact((text ?? "").Trim(), DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
+    }
+
+    private static string Checked(ListControl list, char separator)
+    {
+        return string.Join(separator.ToString(), list.Items.Cast<ListItem>().Where(i => i.Selected).Select(i => separator == ',' ? i.Value : i.Text).ToArray());
+    }
+
+    #endregion
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            Fill(ddlCollege, Select("SELECT college_code, collname FROM collinfo ORDER BY college_code"), "collname", "college_code");
+            BindCollegeLists();
+            txt_fromdate.Text = DateTime.Today.ToString(DateFormat, CultureInfo.InvariantCulture);
+            txt_todate.Text = txt_fromdate.Text;
+            FillTextVal(ddl_community, "comm");
+            FillTextVal(ddl_seattype, "seat");
+            ddl_seattype.Items.Insert(0, new ListItem("--Select--", "0"));
+            FillTextVal(upd_ddlSeatType, "seat");
+            Fill(ddlconces, Select("SELECT conc_code, conc_name FROM concession ORDER BY conc_code"), "conc_name", "conc_code");
+            FillTextVal(btnrejectreason, "rejre");
+            btnrejectreason.Items.Insert(0, new ListItem("--Select--", "0"));
+            FillTextVal(ddlAdmissionStudType, "stype");
+            DataTable ledgers = Select("SELECT ledger_pk, ledger_name FROM fm_ledgermaster ORDER BY ledger_pk");
+            Fill(ddlAdmLedge1, ledgers, "ledger_name", "ledger_pk");
+            Fill(ddlAdmLedge2, ledgers, "ledger_name", "ledger_pk");
+            ddlAdmLedge1.Items.Insert(0, new ListItem("--Select--", "0"));
+            ddlAdmLedge2.Items.Insert(0, new ListItem("--Select--", "0"));
+            for (int minute = 0; minute < 60; minute += 5)
+                ddlIntMin.Items.Add(minute.ToString("00"));
+            BindReportTypes();
+        }
+        else if (Request.Form["__EVENTTARGET"] == "appdetails")
+        {
+            ShowDetails(Request.Form["__EVENTARGUMENT"]);
+        }
+    }
+
+    #region Filters
+
+    // Batches, education levels and degrees of the chosen college.
+    private void BindCollegeLists()
+    {
+        Fill(ddlBatch, Select("SELECT batch_year FROM batch ORDER BY batch_year DESC"), "batch_year", "batch_year");
+        Fill(ddlEduLev, Select("SELECT DISTINCT edu_level FROM course WHERE college_code = @p0 ORDER BY edu_level DESC", ToInt(ddlCollege.SelectedValue)), "edu_level", "edu_level");
+        BindDegree();
+    }
+
+    private void BindDegree()
+    {
+        Fill(cbdegree, Select("SELECT course_id, course_name FROM course WHERE college_code = @p0 AND edu_level = @p1 ORDER BY course_id",
+            ToInt(ddlCollege.SelectedValue), ddlEduLev.SelectedValue), "course_name", "course_id");
+        foreach (ListItem item in cbdegree.Items)
+            item.Selected = true;
+        BindDept();
+    }
+
+    private void BindDept()
+    {
+        int[] courses = cbdegree.Items.Cast<ListItem>().Where(i => i.Selected).Select(i => ToInt(i.Value)).ToArray();
+        Fill(cbdept, Select("SELECT g.degree_code, c.course_name || ' - ' || dp.dept_name AS dept FROM degree g JOIN course c ON c.course_id = g.course_id JOIN department dp ON dp.dept_code = g.dept_code WHERE g.course_id = ANY(@p0) ORDER BY g.degree_code", courses), "dept", "degree_code");
+        foreach (ListItem item in cbdept.Items)
+            item.Selected = true;
+        ShowChecked();
+    }
+
+    private void ShowChecked()
+    {
+        txt_degree.Text = Checked(cbdegree, ';');
+        txt_dept.Text = Checked(cbdept, ';');
+    }
+
+    protected void ddlCollege_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        BindCollegeLists();
+    }
+
+    protected void ddlEduLev_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        BindDegree();
+    }
+
+    protected void cbdegree_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        BindDept();
+    }
+
+    protected void cbdept_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        ShowChecked();
+    }
+
+    #endregion
+
+    #region Applicant list
+
+    private void Alert(string message)
+    {
+        LblAlertMsg.Text = message;
+        Div2.Visible = true;
+    }
+
+    protected void btn_errorcloseAlert_Click(object sender, EventArgs e)
+    {
+        Div2.Visible = false;
+    }
+
+    protected void btnGo_Click(object sender, EventArgs e)
+    {
+        BindGrid();
+    }
+
+    // The column headers of the chosen report type, in their order, or the default set.
+    private string[] ChosenColumns()
+    {
+        int type = ToInt(ddl_coltypeadd.SelectedValue);
+        string[] columns = Select("SELECT col_name FROM columnorder WHERE type_id = @p0 ORDER BY col_order", type)
+            .Rows.Cast<DataRow>().Select(r => (string)r[0]).Where(c => ListColumns.Any(l => l[0] == c)).ToArray();
+        return columns.Length > 0 ? columns : DefaultColumns;
+    }
+
+    // Lists the applicants that the filters match in gridstud and fills the list's header.
+    // Returns false, with the alert shown, where the dates are wrong or no applicant matches.
+    protected bool BindGrid()
+    {
+        ShowChecked();
+        pnlContents.Visible = false;
+        gridstud.Visible = false;
+        buttonview.Visible = false;
+        DateTime from, to;
+        if (!TryDate(txt_fromdate.Text, out from) || !TryDate(txt_todate.Text, out to))
+        {
+            Alert("Enter the dates as dd/MM/yyyy");
+            return false;
+        }
+        if (from > to)
+        {
+            Alert("From date must not be after To date");
+            return false;
+        }
+        int[] degrees = cbdept.Items.Cast<ListItem>().Where(i => i.Selected).Select(i => ToInt(i.Value)).ToArray();
+        string[] columns = ChosenColumns();
+        string select = string.Join(", ", columns.Select(c => ListColumns.First(l => l[0] == c)[1] + " AS \"" + c + "\"").ToArray());
+        DataTable dt = Select("SELECT '' AS \"S.No\", a.app_formno AS app_key, " + select
+            + " FROM applyn a JOIN degree g ON g.degree_code = a.degree_code JOIN course c ON c.course_id = g.course_id"
+            + " JOIN department dp ON dp.dept_code = g.dept_code LEFT JOIN textvaltable cm ON cm.textcode = a.community"
+            + " LEFT JOIN textvaltable rr ON rr.textcode = a.reject_reason"
+            + " WHERE a.college_code = @p0 AND a.batch_year = @p1 AND c.edu_level = @p2 AND a.degree_code = ANY(@p3)"
+            + " AND a.date_applied BETWEEN @p4 AND @p5 ORDER BY a.app_formno",
+            ToInt(ddlCollege.SelectedValue), ToInt(ddlBatch.SelectedValue), ddlEduLev.SelectedValue, degrees, from, to);
+        if (dt.Rows.Count == 0)
+        {
+            Alert("No Records Found");
+            return false;
+        }
+        for (int i = 0; i < dt.Rows.Count; i++)
+            dt.Rows[i]["S.No"] = (i + 1).ToString();
+        gridstud.DataSource = dt;
+        gridstud.DataBind();
+        gridstud.Visible = true;
+        buttonview.Visible = true;
+        pnlContents.Visible = true;
+        FillListHeader(from, to, dt.Rows.Count);
+        return true;
+    }
+
+    private void FillListHeader(DateTime from, DateTime to, int count)
+    {
+        DataTable college = Select("SELECT * FROM collinfo WHERE college_code = @p0", ToInt(ddlCollege.SelectedValue));
+        if (college.Rows.Count > 0)
+        {
+            DataRow c = college.Rows[0];
+            spCollege.InnerText = c["collname"].ToString();
+            spAffBy.InnerText = c["affliatedby"].ToString();
+            spController.InnerText = string.Join(", ", new[] { c["address1"], c["address2"], c["district"] }.Select(v => v.ToString()).Where(v => v != "").ToArray());
+            spSeating.InnerText = "Phone: " + c["phoneno"] + "  Email: " + c["email"] + "  Web: " + c["website"];
+            imgLeftLogo.Visible = c["logo"] != DBNull.Value;
+            if (imgLeftLogo.Visible)
+                imgLeftLogo.ImageUrl = "data:image/png;base64," + Convert.ToBase64String((byte[])c["logo"]);
+        }
+        spDateSession.InnerText = "Batch " + ddlBatch.SelectedValue + " - " + ddlEduLev.SelectedValue;
+        sprptnamedt.InnerText = (ddl_coltypeadd.SelectedIndex > 0 ? ddl_coltypeadd.SelectedItem.Text : "Applicant List") + " - " + DateTime.Today.ToString(DateFormat, CultureInfo.InvariantCulture);
+        spdate.InnerText = "From " + from.ToString(DateFormat, CultureInfo.InvariantCulture) + " To " + to.ToString(DateFormat, CultureInfo.InvariantCulture);
+        tblcellsno.Text = "Batch: " + ddlBatch.SelectedValue;
+        tblcellInvName.Text = "Edu Level: " + ddlEduLev.SelectedValue;
+        tblcellHallNo.Text = "Degree: " + txt_degree.Text;
+        tcInvSign.Text = "Department: " + txt_dept.Text;
+        TableCell4.Text = "From: " + from.ToString(DateFormat, CultureInfo.InvariantCulture);
+        TableCell6.Text = "To: " + to.ToString(DateFormat, CultureInfo.InvariantCulture);
+        TableCell7.Text = "Applicants: " + count;
+    }
+
+    // Each row gets a check box that chooses its applicant, and its application number becomes a
+    // link that opens the applicant's details. The key column itself is not shown.
+    protected void gridstud_OnRowDataBound(object sender, GridViewRowEventArgs e)
+    {
+        if (e.Row.Cells.Count < 2)
+            return;
+        e.Row.Cells[1].Visible = false;
+        if (e.Row.RowType != DataControlRowType.DataRow)
+            return;
+        string key = ((DataRowView)e.Row.DataItem)["app_key"].ToString();
+        e.Row.Cells[0].Text = "<input type=\"checkbox\" name=\"selapp\" value=\"" + Server.HtmlEncode(key) + "\" /> " + e.Row.Cells[0].Text;
+        DataTable dt = ((DataRowView)e.Row.DataItem).Row.Table;
+        int appCol = dt.Columns.IndexOf("Application No");
+        if (appCol >= 0)
+            e.Row.Cells[appCol].Text = "<a href=\"javascript:__doPostBack('appdetails','" + Server.HtmlEncode(key) + "')\">" + Server.HtmlEncode(key) + "</a>";
+    }
+
+    // The application numbers of the applicants ticked in gridstud.
+    protected string[] ChosenApplicants()
+    {
+        return Request.Form.GetValues("selapp") ?? new string[0];
+    }
+
+    protected void btnPrint_Click(object sender, EventArgs e)
+    {
+        if (!BindGrid())
+            return;
+        maindiv.Visible = false;
+        buttonview.Visible = false;
+        ClientScript.RegisterStartupScript(GetType(), "print", "window.print();", true);
+    }
+
+    #endregion
+
+    #region Report types
+
+    private void BindReportTypes()
+    {
+        Fill(ddl_coltypeadd, Select("SELECT type_id, type_name FROM columnordertype ORDER BY type_name"), "type_name", "type_id");
+        ddl_coltypeadd.Items.Insert(0, new ListItem("--Select--", "0"));
+    }
+
+    #endregion
+
+    private void ShowDetails(string applicationNo)
     {
     }
 
-    protected void Button14_Click(object sender, System.EventArgs e)
+    protected void Button13_Click(object sender, EventArgs e)
     {
     }
 
-    protected void Button15_Click(object sender, System.EventArgs e)
+    protected void Button14_Click(object sender, EventArgs e)
     {
     }
 
-    protected void Button6_Clcik(object sender, System.EventArgs e)
+    protected void Button15_Click(object sender, EventArgs e)
     {
     }
 
-    protected void Cancel_clcik(object sender, System.EventArgs e)
+    protected void Button6_Clcik(object sender, EventArgs e)
     {
     }
 
-    protected void Okay_clcik(object sender, System.EventArgs e)
+    protected void Cancel_clcik(object sender, EventArgs e)
     {
     }
 
-    protected void ShowAllCb_CheckedChange(object sender, System.EventArgs e)
+    protected void Okay_clcik(object sender, EventArgs e)
     {
     }
 
-    protected void btnAdmit_Click(object sender, System.EventArgs e)
+    protected void ShowAllCb_CheckedChange(object sender, EventArgs e)
     {
     }
 
-    protected void btnClosePop_click(object sender, System.EventArgs e)
+    protected void btnAdmit_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btnColumnOrder_Click(object sender, System.EventArgs e)
+    protected void btnClosePop_click(object sender, EventArgs e)
     {
     }
 
-    protected void btnFeeUpdate_Click(object sender, System.EventArgs e)
+    protected void btnColumnOrder_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btnGo_Click(object sender, System.EventArgs e)
+    protected void btnFeeUpdate_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btnInterview_Click(object sender, System.EventArgs e)
+    protected void btnInterview_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btnMvOneLt_Click(object sender, System.EventArgs e)
+    protected void btnMvOneLt_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btnMvOneRt_Click(object sender, System.EventArgs e)
+    protected void btnMvOneRt_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btnMvTwoLt_Click(object sender, System.EventArgs e)
+    protected void btnMvTwoLt_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btnMvTwoRt_Click(object sender, System.EventArgs e)
+    protected void btnMvTwoRt_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btnPrint_Click(object sender, System.EventArgs e)
+    protected void btnReject_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btnReject_Click(object sender, System.EventArgs e)
+    protected void btnSendSmsPop_click(object sender, EventArgs e)
     {
     }
 
-    protected void btnSendSmsPop_click(object sender, System.EventArgs e)
+    protected void btnSendSms_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btnSendSms_Click(object sender, System.EventArgs e)
+    protected void btnUpdDegDet_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btnUpdDegDet_Click(object sender, System.EventArgs e)
+    protected void btnUpdateInformation_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btnUpdateInformation_Click(object sender, System.EventArgs e)
+    protected void btn_addtype_OnClick(object sender, EventArgs e)
     {
     }
 
-    protected void btn_addtype_OnClick(object sender, System.EventArgs e)
+    protected void btn_deltype_OnClick(object sender, EventArgs e)
     {
     }
 
-    protected void btn_deltype_OnClick(object sender, System.EventArgs e)
+    protected void btn_errorclose_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btn_errorcloseAlert_Click(object sender, System.EventArgs e)
+    protected void btn_photoupload_OnClick(object sender, EventArgs e)
     {
     }
 
-    protected void btn_errorclose_Click(object sender, System.EventArgs e)
+    protected void btn_popclose_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btn_photoupload_OnClick(object sender, System.EventArgs e)
+    protected void btn_uploadclose_OnClick(object sender, EventArgs e)
     {
     }
 
-    protected void btn_popclose_Click(object sender, System.EventArgs e)
+    protected void btnclose_click(object sender, EventArgs e)
     {
     }
 
-    protected void btn_uploadclose_OnClick(object sender, System.EventArgs e)
+    protected void btndescpopadd_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btnclose_click(object sender, System.EventArgs e)
+    protected void btndescpopexit_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btndescpopadd_Click(object sender, System.EventArgs e)
+    protected void btnfeesave_Click(object sender, EventArgs e)
     {
     }
 
-    protected void btndescpopexit_Click(object sender, System.EventArgs e)
+    protected void btnok_click(object sender, EventArgs e)
     {
     }
 
-    protected void btnfeesave_Click(object sender, System.EventArgs e)
+    protected void cbAdmLedgeFee_Change(object sender, EventArgs e)
     {
     }
 
-    protected void btnok_click(object sender, System.EventArgs e)
+    protected void cbDegreeUpdate_Changed(object sender, EventArgs e)
     {
     }
 
-    protected void cbAdmLedgeFee_Change(object sender, System.EventArgs e)
+    protected void cbpersonal_Changed(object sender, EventArgs e)
     {
     }
 
-    protected void cbDegreeUpdate_Changed(object sender, System.EventArgs e)
+    protected void chkIsColDegChange_CheckChange(object sender, EventArgs e)
     {
     }
 
-    protected void cbdegree_SelectedIndexChanged(object sender, System.EventArgs e)
+    protected void ddlAdmLedge1_IndexChanged(object sender, EventArgs e)
     {
     }
 
-    protected void cbdept_SelectedIndexChanged(object sender, System.EventArgs e)
+    protected void ddlAdmLedge2_IndexChanged(object sender, EventArgs e)
     {
     }
 
-    protected void cbpersonal_Changed(object sender, System.EventArgs e)
+    protected void ddlColChangeDeg_SelectedIndexchange(object sender, EventArgs e)
     {
     }
 
-    protected void chkIsColDegChange_CheckChange(object sender, System.EventArgs e)
+    protected void ddlDegChangeDeg_SelectedIndexchange(object sender, EventArgs e)
     {
     }
 
-    protected void ddlAdmLedge1_IndexChanged(object sender, System.EventArgs e)
+    protected void ddlEdulevChangeDeg_SelectedIndexchange(object sender, EventArgs e)
     {
     }
 
-    protected void ddlAdmLedge2_IndexChanged(object sender, System.EventArgs e)
+    protected void ddl_coltypeadd_SelectedIndexChanged(object sender, EventArgs e)
     {
     }
 
-    protected void ddlColChangeDeg_SelectedIndexchange(object sender, System.EventArgs e)
+    protected void ddl_seattype_IndexChange(object sender, EventArgs e)
     {
     }
 
-    protected void ddlCollege_SelectedIndexChanged(object sender, System.EventArgs e)
+    protected void gridAdmLedge_OnRowDataBound(object sender, GridViewRowEventArgs e)
     {
     }
 
-    protected void ddlDegChangeDeg_SelectedIndexchange(object sender, System.EventArgs e)
+    protected void gridFeeDet_OnRowDataBound(object sender, GridViewRowEventArgs e)
     {
     }
 
-    protected void ddlEduLev_SelectedIndexChanged(object sender, System.EventArgs e)
+    protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e)
     {
     }
 
-    protected void ddlEdulevChangeDeg_SelectedIndexchange(object sender, System.EventArgs e)
+    protected void linkbtn_Click(object sender, EventArgs e)
     {
     }
 
-    protected void ddl_coltypeadd_SelectedIndexChanged(object sender, System.EventArgs e)
-    {
-    }
-
-    protected void ddl_seattype_IndexChange(object sender, System.EventArgs e)
-    {
-    }
-
-    protected void gridAdmLedge_OnRowDataBound(object sender, System.Web.UI.WebControls.GridViewRowEventArgs e)
-    {
-    }
-
-    protected void gridFeeDet_OnRowDataBound(object sender, System.Web.UI.WebControls.GridViewRowEventArgs e)
-    {
-    }
-
-    protected void gridstud_OnRowDataBound(object sender, System.Web.UI.WebControls.GridViewRowEventArgs e)
-    {
-    }
-
-    protected void imagebtnpopclose1_Click(object sender, System.Web.UI.ImageClickEventArgs e)
-    {
-    }
-
-    protected void linkbtn_Click(object sender, System.EventArgs e)
-    {
-    }
-
-    protected void verification_Databoud(object sender, System.Web.UI.WebControls.GridViewRowEventArgs e)
+    protected void verification_Databoud(object sender, GridViewRowEventArgs e)
     {
     }
 }
