@@ -603,16 +603,37 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     // The column headers of the chosen report type, in their order, or the default set.
     private string[] ChosenColumns()
     {
-        int type = ToInt(ddl_coltypeadd.SelectedValue);
-        string[] columns = Select("SELECT col_name FROM columnorder WHERE type_id = @p0 ORDER BY col_order", type)
-            .Rows.Cast<DataRow>().Select(r => (string)r[0]).Where(c => ListColumns.Any(l => l[0] == c)).ToArray();
+        string[] columns = SavedColumns();
         return columns.Length > 0 ? columns : DefaultColumns;
+    }
+
+    private string[] SavedColumns()
+    {
+        return Select("SELECT col_name FROM columnorder WHERE type_id = @p0 ORDER BY col_order", ToInt(ddl_coltypeadd.SelectedValue))
+            .Rows.Cast<DataRow>().Select(r => (string)r[0]).Where(c => ListColumns.Any(l => l[0] == c)).ToArray();
     }
 
     // Lists the applicants that the filters match in gridstud and fills the list's header.
     // Returns false, with the alert shown, where the dates are wrong or no applicant matches.
     protected bool BindGrid()
     {
+        return BindGrid(false);
+    }
+
+    // The list is bound again before each page that shows it, so its boxes, links and statuses
+    // are current after every postback.
+    protected override void OnPreRender(EventArgs e)
+    {
+        if (gridstud.Visible && !listBound)
+            BindGrid(true);
+        base.OnPreRender(e);
+    }
+
+    private bool listBound;
+
+    private bool BindGrid(bool quiet)
+    {
+        listBound = true;
         ShowChecked();
         pnlContents.Visible = false;
         gridstud.Visible = false;
@@ -620,12 +641,14 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         DateTime from, to;
         if (!TryDate(txt_fromdate.Text, out from) || !TryDate(txt_todate.Text, out to))
         {
-            Alert("Enter the dates as dd/MM/yyyy");
+            if (!quiet)
+                Alert("Enter the dates as dd/MM/yyyy");
             return false;
         }
         if (from > to)
         {
-            Alert("From date must not be after To date");
+            if (!quiet)
+                Alert("From date must not be after To date");
             return false;
         }
         int[] degrees = cbdept.Items.Cast<ListItem>().Where(i => i.Selected).Select(i => ToInt(i.Value)).ToArray();
@@ -640,7 +663,8 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
             ToInt(ddlCollege.SelectedValue), ToInt(ddlBatch.SelectedValue), ddlEduLev.SelectedValue, degrees, from, to);
         if (dt.Rows.Count == 0)
         {
-            Alert("No Records Found");
+            if (!quiet)
+                Alert("No Records Found");
             return false;
         }
         for (int i = 0; i < dt.Rows.Count; i++)
@@ -722,6 +746,139 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         ddl_coltypeadd.Items.Insert(0, new ListItem("--Select--", "0"));
     }
 
+    // The chosen type's columns in lb_column1, in their saved order; the others in lb_selectcolumn.
+    private void LoadColumns()
+    {
+        lblalerterr.Visible = false;
+        lb_column1.Items.Clear();
+        lb_selectcolumn.Items.Clear();
+        string[] chosen = SavedColumns();
+        foreach (string column in chosen)
+            lb_column1.Items.Add(column);
+        foreach (string[] column in ListColumns.Where(c => !chosen.Contains(c[0])))
+            lb_selectcolumn.Items.Add(column[0]);
+    }
+
+    private static void MoveColumns(ListBox from, ListBox to, bool all)
+    {
+        foreach (ListItem item in from.Items.Cast<ListItem>().Where(i => all || i.Selected).ToArray())
+        {
+            from.Items.Remove(item);
+            item.Selected = false;
+            to.Items.Add(item);
+        }
+    }
+
+    private void ColumnMessage(string message)
+    {
+        lblalerterr.Text = message;
+        lblalerterr.Visible = true;
+    }
+
+    protected void btnColumnOrder_Click(object sender, EventArgs e)
+    {
+        LoadColumns();
+        poppernew.Visible = true;
+    }
+
+    protected void ddl_coltypeadd_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        LoadColumns();
+    }
+
+    protected void btnMvOneRt_Click(object sender, EventArgs e)
+    {
+        MoveColumns(lb_selectcolumn, lb_column1, false);
+    }
+
+    protected void btnMvTwoRt_Click(object sender, EventArgs e)
+    {
+        MoveColumns(lb_selectcolumn, lb_column1, true);
+    }
+
+    protected void btnMvOneLt_Click(object sender, EventArgs e)
+    {
+        MoveColumns(lb_column1, lb_selectcolumn, false);
+    }
+
+    protected void btnMvTwoLt_Click(object sender, EventArgs e)
+    {
+        MoveColumns(lb_column1, lb_selectcolumn, true);
+    }
+
+    protected void btn_addtype_OnClick(object sender, EventArgs e)
+    {
+        txt_description11.Text = "";
+        panel_description11.Visible = true;
+        imgdiv33.Visible = true;
+    }
+
+    protected void btndescpopadd_Click(object sender, EventArgs e)
+    {
+        string name = txt_description11.Text.Trim();
+        if (name == "")
+        {
+            Alert("Enter the report type");
+            return;
+        }
+        if (Select("SELECT 1 FROM columnordertype WHERE type_name = @p0", name).Rows.Count > 0)
+        {
+            Alert("The report type already exists");
+            return;
+        }
+        Execute("INSERT INTO columnordertype (type_name) VALUES (@p0)", name);
+        BindReportTypes();
+        ddl_coltypeadd.SelectedValue = Select("SELECT type_id FROM columnordertype WHERE type_name = @p0", name).Rows[0][0].ToString();
+        LoadColumns();
+        imgdiv33.Visible = false;
+    }
+
+    protected void btndescpopexit_Click(object sender, EventArgs e)
+    {
+        imgdiv33.Visible = false;
+    }
+
+    protected void btn_deltype_OnClick(object sender, EventArgs e)
+    {
+        if (ddl_coltypeadd.SelectedIndex <= 0)
+        {
+            ColumnMessage("Select a report type");
+            return;
+        }
+        Execute("DELETE FROM columnordertype WHERE type_id = @p0", ToInt(ddl_coltypeadd.SelectedValue));
+        BindReportTypes();
+        LoadColumns();
+    }
+
+    protected void btnok_click(object sender, EventArgs e)
+    {
+        if (ddl_coltypeadd.SelectedIndex <= 0)
+        {
+            ColumnMessage("Select a report type");
+            return;
+        }
+        if (lb_column1.Items.Count == 0)
+        {
+            ColumnMessage("Select at least one column");
+            return;
+        }
+        int type = ToInt(ddl_coltypeadd.SelectedValue);
+        Execute("DELETE FROM columnorder WHERE type_id = @p0", type);
+        for (int i = 0; i < lb_column1.Items.Count; i++)
+            Execute("INSERT INTO columnorder (type_id, col_order, col_name) VALUES (@p0, @p1, @p2)", type, i + 1, lb_column1.Items[i].Text);
+        poppernew.Visible = false;
+    }
+
+    protected void btnclose_click(object sender, EventArgs e)
+    {
+        poppernew.Visible = false;
+    }
+
+    protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e)
+    {
+        poppernew.Visible = false;
+    }
+
     #endregion
 
     private void ShowDetails(string applicationNo)
@@ -764,31 +921,11 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     {
     }
 
-    protected void btnColumnOrder_Click(object sender, EventArgs e)
-    {
-    }
-
     protected void btnFeeUpdate_Click(object sender, EventArgs e)
     {
     }
 
     protected void btnInterview_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnMvOneLt_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnMvOneRt_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnMvTwoLt_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnMvTwoRt_Click(object sender, EventArgs e)
     {
     }
 
@@ -812,14 +949,6 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     {
     }
 
-    protected void btn_addtype_OnClick(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_deltype_OnClick(object sender, EventArgs e)
-    {
-    }
-
     protected void btn_errorclose_Click(object sender, EventArgs e)
     {
     }
@@ -836,23 +965,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     {
     }
 
-    protected void btnclose_click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btndescpopadd_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btndescpopexit_Click(object sender, EventArgs e)
-    {
-    }
-
     protected void btnfeesave_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnok_click(object sender, EventArgs e)
     {
     }
 
@@ -892,10 +1005,6 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     {
     }
 
-    protected void ddl_coltypeadd_SelectedIndexChanged(object sender, EventArgs e)
-    {
-    }
-
     protected void ddl_seattype_IndexChange(object sender, EventArgs e)
     {
     }
@@ -905,10 +1014,6 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     }
 
     protected void gridFeeDet_OnRowDataBound(object sender, GridViewRowEventArgs e)
-    {
-    }
-
-    protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e)
     {
     }
 

@@ -120,6 +120,21 @@ public class PageSession
 
     public string Value(string id) => Form.LastOrDefault(f => f.Key == Full(id)).Value;
 
+    // The text of the chosen option of a list.
+    public string Selected(string id)
+    {
+        var list = Regex.Match(Html, "<select[^>]*id=\"ctl00_MainContent_" + id + "\".*?</select>", RegexOptions.Singleline).Value;
+        var m = Regex.Match(list, "<option selected=\"selected\"[^>]*>([^<]*)<");
+        return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
+    }
+
+    // The column headers of a grid.
+    public string[] Headers(string grid = "gridstud")
+    {
+        var m = Regex.Match(Html, "<table[^>]*id=\"ctl00_MainContent_" + grid + "\".*?</tr>", RegexOptions.Singleline);
+        return Regex.Matches(m.Value, "<th[^>]*>(.*?)</th>", RegexOptions.Singleline).Select(c => WebUtility.HtmlDecode(c.Groups[1].Value).Trim()).ToArray();
+    }
+
     // The rows of gridstud: each row's cell texts.
     public List<string[]> Rows(string grid = "gridstud")
     {
