@@ -881,9 +881,334 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     #endregion
 
+    #region Applicant details
+
+    // The application number of the applicant whose details are open.
+    protected string CurrentApplicant
+    {
+        get { return (string)ViewState["app"] ?? ""; }
+        set { ViewState["app"] = value; }
+    }
+
+    private static string YesNo(object value)
+    {
+        return value != DBNull.Value && (bool)value ? "Yes" : "No";
+    }
+
+    private static string Day(object value)
+    {
+        return value == DBNull.Value ? "" : ((DateTime)value).ToString(DateFormat, CultureInfo.InvariantCulture);
+    }
+
+    private static string Photo(object value)
+    {
+        return value == DBNull.Value ? "" : "data:image;base64," + Convert.ToBase64String((byte[])value);
+    }
+
+    private static DataRow Applicant(string applicationNo)
+    {
+        DataTable dt = Select("SELECT a.*, cl.collname, cl.affliatedby, cl.address1 AS cl_address1, cl.address2 AS cl_address2, cl.district AS cl_district,"
+            + " cl.phoneno, cl.faxno, cl.email AS cl_email, cl.website, cl.logo, c.course_name, c.edu_level, dp.dept_name,"
+            + " c2.course_name || ' - ' || d2.dept_name AS choice2, c3.course_name || ' - ' || d3.dept_name AS choice3, cm.textval AS community_name,"
+            + " r.app_no IS NOT NULL AS admitted"
+            + " FROM applyn a JOIN collinfo cl ON cl.college_code = a.college_code"
+            + " JOIN degree g ON g.degree_code = a.degree_code JOIN course c ON c.course_id = g.course_id JOIN department dp ON dp.dept_code = g.dept_code"
+            + " LEFT JOIN degree g2 ON g2.degree_code = a.choice2_degree LEFT JOIN course c2 ON c2.course_id = g2.course_id LEFT JOIN department d2 ON d2.dept_code = g2.dept_code"
+            + " LEFT JOIN degree g3 ON g3.degree_code = a.choice3_degree LEFT JOIN course c3 ON c3.course_id = g3.course_id LEFT JOIN department d3 ON d3.dept_code = g3.dept_code"
+            + " LEFT JOIN textvaltable cm ON cm.textcode = a.community LEFT JOIN registration r ON r.app_no = a.app_no"
+            + " WHERE a.app_formno = @p0", applicationNo);
+        return dt.Rows.Count > 0 ? dt.Rows[0] : null;
+    }
+
+    // Opens panel4 with the applicant's details, qualifying marks and, once admitted, the fees.
     private void ShowDetails(string applicationNo)
     {
+        DataRow a = Applicant(applicationNo);
+        if (a == null)
+            return;
+        CurrentApplicant = applicationNo;
+        panel4.Style["display"] = "block";
+        Button6.Visible = true;
+        zalnevel_print_div.Visible = false;
+        cbpersonal.Checked = true;
+        coursedetails.Visible = true;
+        stud_img.ImageUrl = Photo(a["photo"]);
+        college_span.InnerText = a["collname"].ToString();
+        degree_Span.InnerText = a["course_name"] + " - " + a["dept_name"];
+        graduation_span.InnerText = a["edu_level"].ToString();
+        course_span.InnerText = a["choice2"].ToString();
+        course_span2.InnerText = a["choice3"].ToString();
+        applicantname_span.InnerText = a["stud_name"].ToString();
+        applicantno_span.InnerText = applicationNo;
+        lastname_span.InnerText = a["lastname"].ToString();
+        dob_span.InnerText = Day(a["dob"]);
+        gender_span.InnerText = a["sex"].ToString();
+        parent_span.InnerText = a["parent_name"].ToString();
+        relationship_span.InnerText = a["relationship"].ToString();
+        occupation_span.InnerText = a["parent_occu"].ToString();
+        mothertongue_span.InnerText = a["mother_tongue"].ToString();
+        religion_span.InnerText = a["religion"].ToString();
+        nationality_span.InnerText = a["citizen"].ToString();
+        commuity_span.InnerText = a["community_name"].ToString();
+        Caste_span.InnerText = a["caste"].ToString();
+        tamilorigin_span.InnerText = YesNo(a["tamilorigin"]);
+        Ex_service_span.InnerText = YesNo(a["isexservice"]);
+        Differentlyable_Span.InnerText = YesNo(a["isdisable"]);
+        first_generation_Span.InnerText = YesNo(a["first_graduate"]);
+        residancerequired_span.InnerText = YesNo(a["hostel_req"]);
+        sport_span.InnerText = a["sports"].ToString();
+        Co_Curricular_span.InnerText = a["co_curricular"].ToString();
+        ncccadetspan.InnerText = YesNo(a["ncc"]);
+        caddressline1_span.InnerText = a["c_addr1"].ToString();
+        Addressline2_span.InnerText = a["c_addr2"].ToString();
+        Addressline3_span.InnerText = a["c_addr3"].ToString();
+        city_span.InnerText = a["c_city"].ToString();
+        state_span.InnerText = a["c_state"].ToString();
+        Country_span.InnerText = a["c_country"].ToString();
+        Postelcode_Span.InnerText = a["c_pincode"].ToString();
+        Mobilenumber_Span.InnerText = a["mobile"].ToString();
+        Alternatephone_span.InnerText = a["alt_phone"].ToString();
+        emailid_span.InnerText = a["email"].ToString();
+        std_ist_span.InnerText = a["c_std"].ToString();
+        paddressline1_span.InnerText = a["p_addr1"].ToString();
+        paddressline2_span.InnerText = a["p_addr2"].ToString();
+        paddressline3_span.InnerText = a["p_addr3"].ToString();
+        pcity_span.InnerText = a["p_city"].ToString();
+        pstate_span.InnerText = a["p_state"].ToString();
+        pcountry_span.InnerText = a["p_country"].ToString();
+        ppostelcode_span.InnerText = a["p_pincode"].ToString();
+        pmobilenumber_span.InnerText = a["p_mobile"].ToString();
+        palternatephone_span.InnerText = a["p_alt_phone"].ToString();
+        peamilid_span.InnerText = a["p_email"].ToString();
+        pstdisd_span.InnerText = a["p_std"].ToString();
+        ShowAcademic(a);
+        ShowFees((int)a["app_no"], (bool)a["admitted"]);
     }
+
+    private static DataTable Marks(int appNo)
+    {
+        return Select("SELECT subject AS \"Subject\", marks AS \"Marks\", max_marks AS \"Maximum\" FROM perv_marks_history WHERE app_no = @p0 ORDER BY subject", appNo);
+    }
+
+    // The qualifying examination: the school of an undergraduate applicant, the degree of a
+    // postgraduate one, with the marks and their totals.
+    private void ShowAcademic(DataRow a)
+    {
+        int appNo = (int)a["app_no"];
+        DataTable prev = Select("SELECT * FROM stud_prev_details WHERE app_no = @p0", appNo);
+        DataTable marks = Marks(appNo);
+        bool ug = a["edu_level"].ToString() == "UG";
+        Academicinfo.Visible = prev.Rows.Count > 0;
+        ugdiv_verification.Visible = ugtotaldiv.Visible = ug;
+        pgdiv_verification.Visible = pgtotaldiv.Visible = !ug;
+        if (prev.Rows.Count == 0)
+            return;
+        DataRow p = prev.Rows[0];
+        decimal total = marks.Rows.Cast<DataRow>().Sum(r => (decimal)r["Marks"]);
+        decimal maximum = marks.Rows.Cast<DataRow>().Sum(r => (decimal)r["Maximum"]);
+        string percentage = maximum == 0 ? "" : Math.Round(total * 100 / maximum, 2).ToString(CultureInfo.InvariantCulture);
+        if (ug)
+        {
+            qualifyingexam_span.InnerText = p["qualifying_exam"].ToString();
+            Nameofschool_span.InnerText = p["institute"].ToString();
+            locationofschool_Span.InnerText = p["location"].ToString();
+            mediumofstudy_span.InnerText = p["medium"].ToString();
+            qualifyingboard_span.InnerText = p["board"].ToString();
+            Vocationalspan.InnerText = YesNo(p["vocational"]);
+            marksgrade_span.InnerText = "Marks";
+            VerificationGridug.DataSource = marks;
+            VerificationGridug.DataBind();
+            total_marks_secured.InnerText = total.ToString(CultureInfo.InvariantCulture);
+            maximum_marks.InnerText = maximum.ToString(CultureInfo.InvariantCulture);
+            percentage_span.InnerText = percentage;
+            cutoffmark_span.InnerText = p["cutoff"].ToString();
+        }
+        else
+        {
+            ugqualifyingexam_span.InnerText = p["qualifying_exam"].ToString();
+            nameofcollege_Sapn.InnerText = p["institute"].ToString();
+            locationofcollege_sapn.InnerText = p["location"].ToString();
+            major_span.InnerText = p["major"].ToString();
+            typeofmajor_span.InnerText = p["major_type"].ToString();
+            typeofsemester_span.InnerText = p["semester_type"].ToString();
+            mediumofstudy_spanug.InnerText = p["medium"].ToString();
+            marksorgradeug_span.InnerText = "Marks";
+            reg_no_span.InnerText = p["reg_no"].ToString();
+            cutoffmarkpg.InnerText = p["cutoff"].ToString();
+            Verificationgridpg.DataSource = marks;
+            Verificationgridpg.DataBind();
+            percentagemajorspan.InnerText = percentage;
+            majorsubjectspan.InnerText = total.ToString(CultureInfo.InvariantCulture);
+            alliedmajorspan.InnerText = maximum.ToString(CultureInfo.InvariantCulture);
+        }
+    }
+
+    protected void cbpersonal_Changed(object sender, EventArgs e)
+    {
+        coursedetails.Visible = cbpersonal.Checked;
+    }
+
+    protected void Page_Init(object sender, EventArgs e)
+    {
+        Button5.Click += Button5_Click;
+    }
+
+    // X closes the details.
+    protected void Button5_Click(object sender, EventArgs e)
+    {
+        panel4.Style["display"] = "none";
+        CurrentApplicant = "";
+    }
+
+    #endregion
+
+    #region Application print
+
+    // Fills the application's print form from the applicant's record and prints it.
+    protected void Button6_Clcik(object sender, EventArgs e)
+    {
+        DataRow a = Applicant(CurrentApplicant);
+        if (a == null)
+            return;
+        int appNo = (int)a["app_no"];
+        bool ug = a["edu_level"].ToString() == "UG";
+        coursedetails.Visible = Academicinfo.Visible = divstuddt.Visible = false;
+        zalnevel_print_div.Visible = clgHeader_tbl.Visible = true;
+        clglogoleft.Visible = a["logo"] != DBNull.Value;
+        clglogoleft.ImageUrl = Photo(a["logo"]);
+        collegename_span1.InnerText = a["collname"].ToString();
+        collegename_span2.InnerText = a["affliatedby"].ToString();
+        collegename_span3.InnerText = a["cl_address1"] + ", " + a["cl_address2"] + ", " + a["cl_district"];
+        clgphfax_span4.InnerText = "Phone: " + a["phoneno"] + "  Fax: " + a["faxno"];
+        clgemail_span5.InnerText = a["cl_email"].ToString();
+        clsgwebsite_span6.InnerText = a["website"].ToString();
+        applicationno_span1.InnerText = CurrentApplicant;
+        stud_printimg.ImageUrl = Photo(a["photo"]);
+        Institution_Name_span1.InnerText = a["collname"].ToString();
+        Graduation_span1.InnerText = a["edu_level"].ToString();
+        Degree_span1.InnerText = a["course_name"].ToString();
+        CourseI.InnerText = a["course_name"] + " - " + a["dept_name"];
+        choiseII.InnerText = a["choice2"].ToString();
+        choiseIIT.InnerText = a["choice3"].ToString();
+        DataTable prev = Select("SELECT * FROM stud_prev_details WHERE app_no = @p0", appNo);
+        DataTable marks = Marks(appNo);
+        regular_div.Visible = ugtotaltable.Visible = ug && prev.Rows.Count > 0;
+        lateral_div.Visible = pgtotaltable.Visible = !ug && prev.Rows.Count > 0;
+        if (prev.Rows.Count > 0)
+        {
+            DataRow p = prev.Rows[0];
+            decimal total = marks.Rows.Cast<DataRow>().Sum(r => (decimal)r["Marks"]);
+            decimal maximum = marks.Rows.Cast<DataRow>().Sum(r => (decimal)r["Maximum"]);
+            string share = maximum == 0 ? "" : Math.Round(total * 100 / maximum, 2).ToString(CultureInfo.InvariantCulture);
+            qualifyingexam_span1.InnerText = qualifyingexam_span2.InnerText = p["qualifying_exam"].ToString();
+            Nameofboard_span1.InnerText = p["board"].ToString();
+            Nameofschool_span1.InnerText = Nameofschool_span2.InnerText = p["institute"].ToString();
+            locationofschool_Span1.InnerText = collegelocation_span2.InnerText = p["location"].ToString();
+            Span9.InnerText = mediumofstudyug.InnerText = p["medium"].ToString();
+            Span10.InnerText = reg_no_span2.InnerText = p["reg_no"].ToString();
+            majorspan2.InnerText = p["major"].ToString();
+            Span15.InnerText = p["major_type"].ToString();
+            typeofsemester.InnerText = p["semester_type"].ToString();
+            markorgrade_span.InnerText = "Marks";
+            ug_totalmark_span1.InnerText = All_totalspan.InnerText = total.ToString(CultureInfo.InvariantCulture);
+            Span21.InnerText = Majortotalspan.InnerText = maximum.ToString(CultureInfo.InvariantCulture);
+            percentage.InnerText = Majorpracticalspan.InnerText = share;
+            cutoffmark_span1.InnerText = p["cutoff"].ToString();
+        }
+        VerificationGridug1.DataSource = marks;
+        VerificationGridug1.DataBind();
+        Applicantname_span1.InnerText = a["stud_name"].ToString();
+        Span23.InnerText = a["lastname"].ToString();
+        dob_span1.InnerText = Day(a["dob"]);
+        sex_span1.InnerText = a["sex"].ToString();
+        mothertongue_span1.InnerText = a["mother_tongue"].ToString();
+        Religion_span1.InnerText = a["religion"].ToString();
+        Nationality_span1.InnerText = a["citizen"].ToString();
+        Community_span1.InnerText = a["community_name"].ToString();
+        Caste_span1.InnerText = a["caste"].ToString();
+        ishostelreq_span.InnerText = YesNo(a["hostel_req"]);
+        extracurricular_span.InnerText = a["co_curricular"].ToString();
+        bool mother = a["relationship"].ToString() == "Mother";
+        (mother ? mothernamespan : fathername_span1).InnerText = a["parent_name"].ToString();
+        (mother ? motheroccupationspan : foccup).InnerText = a["parent_occu"].ToString();
+        (mother ? mothercontactnospan : fathercontactnospan).InnerText = a["p_mobile"].ToString();
+        (mother ? motheremailspan : fatheremailidspan).InnerText = a["p_email"].ToString();
+        caddress1_span1.InnerText = a["c_addr1"].ToString();
+        caddress2_span1.InnerText = a["c_addr2"].ToString();
+        caddress3_span1.InnerText = a["c_addr3"].ToString();
+        ccity_span1.InnerText = a["c_city"].ToString();
+        cState_span1.InnerText = a["c_state"].ToString();
+        Country_span1.InnerText = a["c_country"].ToString();
+        Postelcode_Span1.InnerText = a["c_pincode"].ToString();
+        Mobilenumber_Span1.InnerText = a["mobile"].ToString();
+        Alternatephone_span1.InnerText = a["alt_phone"].ToString();
+        emailid_span1.InnerText = a["email"].ToString();
+        std_ist_span1.InnerText = a["c_std"].ToString();
+        paddressline1_span1.InnerText = a["p_addr1"].ToString();
+        paddressline2_span1.InnerText = a["p_addr2"].ToString();
+        paddressline3_span1.InnerText = a["p_addr3"].ToString();
+        pcity_span1.InnerText = a["p_city"].ToString();
+        pstate_span1.InnerText = a["p_state"].ToString();
+        pcountry_span1.InnerText = a["p_country"].ToString();
+        ppostelcode_span1.InnerText = a["p_pincode"].ToString();
+        pstdisd_span1.InnerText = a["p_std"].ToString();
+        ClientScript.RegisterStartupScript(GetType(), "print", "window.print();", true);
+    }
+
+    // The marks of the print form: subject left, numbers centred.
+    protected void verification_Databoud(object sender, GridViewRowEventArgs e)
+    {
+        for (int i = 1; i < e.Row.Cells.Count; i++)
+            e.Row.Cells[i].HorizontalAlign = HorizontalAlign.Center;
+    }
+
+    #endregion
+
+    #region Fees of an admitted student
+
+    private decimal allotted, concession;
+
+    private static DataTable FeeAllot(int appNo)
+    {
+        return Select("SELECT l.ledger_name AS \"AdmLedger\", f.ledger_fk AS \"AdmLedgerId\", f.header_fk AS \"AdmHeaderId\", f.paymode AS \"AdmPaymode\","
+            + " f.deduct_reason AS \"AdmDedRes\", f.fine_amount AS \"AdmFine\", f.refund_amount AS \"AdmRefund\", f.fee_amount AS \"FeeAlloted\","
+            + " f.deduct_amount AS \"Deduction\", f.total_amount AS \"TotalAmt\""
+            + " FROM ft_feeallot f JOIN fm_ledgermaster l ON l.ledger_pk = f.ledger_fk WHERE f.app_no = @p0 ORDER BY f.header_fk, f.ledger_fk", appNo);
+    }
+
+    // For an admitted student, the fees allotted and their totals.
+    private void ShowFees(int appNo, bool admitted)
+    {
+        divstuddt.Visible = admitted;
+        if (!admitted)
+            return;
+        lblAppnoFee.Visible = true;
+        lblAppnoFee.Text = "Application No: " + CurrentApplicant;
+        BindFees(FeeAllot(appNo));
+    }
+
+    private void BindFees(DataTable fees)
+    {
+        allotted = concession = 0;
+        gridFeeDet.DataSource = fees;
+        gridFeeDet.DataBind();
+        trtotal.Visible = true;
+        lblaltamt.Text = allotted.ToString(CultureInfo.InvariantCulture);
+        lblconsamt.Text = concession.ToString(CultureInfo.InvariantCulture);
+        lbltotamt.Text = (allotted - concession).ToString(CultureInfo.InvariantCulture);
+    }
+
+    // Adds each ledger's allotted amount and concession to the totals.
+    protected void gridFeeDet_OnRowDataBound(object sender, GridViewRowEventArgs e)
+    {
+        if (e.Row.RowType != DataControlRowType.DataRow)
+            return;
+        DataRowView row = (DataRowView)e.Row.DataItem;
+        allotted += (decimal)row["FeeAlloted"];
+        concession += (decimal)row["Deduction"];
+    }
+
+    #endregion
 
     protected void Button13_Click(object sender, EventArgs e)
     {
@@ -894,10 +1219,6 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     }
 
     protected void Button15_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void Button6_Clcik(object sender, EventArgs e)
     {
     }
 
@@ -977,10 +1298,6 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     {
     }
 
-    protected void cbpersonal_Changed(object sender, EventArgs e)
-    {
-    }
-
     protected void chkIsColDegChange_CheckChange(object sender, EventArgs e)
     {
     }
@@ -1013,15 +1330,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     {
     }
 
-    protected void gridFeeDet_OnRowDataBound(object sender, GridViewRowEventArgs e)
-    {
-    }
-
     protected void linkbtn_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void verification_Databoud(object sender, GridViewRowEventArgs e)
     {
     }
 }

@@ -789,6 +789,9 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("span");
             this.sphd = @__ctrl;
             @__ctrl.ID = "sphd";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "font-size: large; font-weight: bold; color: Green;");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Admission Selection"));
             return @__ctrl;
         }
         

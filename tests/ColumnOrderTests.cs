@@ -12,8 +12,9 @@ public class ColumnOrderTests
         var page = await PageSession.Search();
         await page.Click("btnColumnOrder");
         await page.Click("btn_addtype");
-        await page.Set("txt_description11", "Short list").Click("btn_adddesc1");
-        Assert.Equal("Short list", page.Selected("ddl_coltypeadd"));
+        string type = "Short list " + System.Guid.NewGuid().ToString("N")[..6];
+        await page.Set("txt_description11", type).Click("btn_adddesc1");
+        Assert.Equal(type, page.Selected("ddl_coltypeadd"));
         await page.Set("lb_selectcolumn", "Name").Click("btnMvOneRt");
         await page.Set("lb_selectcolumn", "Application No").Click("btnMvOneRt");
         Assert.Equal("Name Application No", page.Text("lb_column1"));
@@ -32,7 +33,7 @@ public class ColumnOrderTests
         await page.Click("btnok");
         Assert.Equal("Select a report type", page.Text("lblalerterr"));
         await page.Click("btn_addtype");
-        await page.Set("txt_description11", "Empty type").Click("btn_adddesc1");
+        await page.Set("txt_description11", "Empty " + System.Guid.NewGuid().ToString("N")[..6]).Click("btn_adddesc1");
         await page.Click("btnok");
         Assert.Equal("Select at least one column", page.Text("lblalerterr"));
         Assert.NotNull(page.Text("poppernew"));

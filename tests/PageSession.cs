@@ -118,6 +118,13 @@ public class PageSession
         return null;
     }
 
+    // Whether the element is rendered and not hidden by its style.
+    public bool Shown(string id)
+    {
+        var m = Regex.Match(Html, "<\\w+[^>]*\\bid=\"ctl00_MainContent_" + id + "\"[^>]*>");
+        return m.Success && !Regex.IsMatch(Attr(m.Value, "style") ?? "", @"display:\s*none");
+    }
+
     public string Value(string id) => Form.LastOrDefault(f => f.Key == Full(id)).Value;
 
     // The text of the chosen option of a list.
