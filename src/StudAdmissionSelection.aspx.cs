@@ -626,6 +626,13 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     {
         if (gridstud.Visible && !listBound)
             BindGrid(true);
+        // Closed details are left out of the page: their markup, whose closing tags sat in the
+        // page's string resource, would otherwise enclose the popups that follow them.
+        panel4.Visible = CurrentApplicant != "";
+        // The rows of the save button and the extra ledgers were shown by the page's script.
+        if (imgdiv2.Visible)
+            foreach (LiteralControl literal in pnl2.Controls.OfType<LiteralControl>())
+                literal.Text = literal.Text.Replace("<tr style=\"display: none;\">", "<tr>");
         base.OnPreRender(e);
     }
 
@@ -734,6 +741,339 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         maindiv.Visible = false;
         buttonview.Visible = false;
         ClientScript.RegisterStartupScript(GetType(), "print", "window.print();", true);
+    }
+
+    #endregion
+
+    #region Admission
+
+    // The application number of the applicant being admitted in imgdiv2.
+    protected string AdmitApplicant
+    {
+        get { return (string)ViewState["admit"] ?? ""; }
+        set { ViewState["admit"] = value; }
+    }
+
+    private static string Amount(decimal value)
+    {
+        return value.ToString("0.##", CultureInfo.InvariantCulture);
+    }
+
+    private static bool TryAmount(string text, out decimal value)
+    {
+        return decimal.TryParse((text ?? "").Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out value) && value >= 0;
+    }
+
+    private static void Choose(ListControl list, object value)
+    {
+        ListItem item = list.Items.FindByValue(value.ToString());
+        if (item != null)
+            list.SelectedValue = item.Value;
+    }
+
+    private static void FillWithSelect(ListControl list, DataTable dt, string text, string value)
+    {
+        Fill(list, dt, text, value);
+        list.Items.Insert(0, new ListItem("--Select--", "0"));
+    }
+
+    // Runs the statements in one transaction.
+    protected static void ExecuteAll(List<KeyValuePair<string, object[]>> statements)
+    {
+        using (NpgsqlConnection con = Open())
+        using (NpgsqlTransaction transaction = con.BeginTransaction())
+        {
+            foreach (KeyValuePair<string, object[]> statement in statements)
+                using (NpgsqlCommand cmd = Command(con, statement.Key, statement.Value))
+                {
+                    cmd.Transaction = transaction;
+                    cmd.ExecuteNonQuery();
+                }
+            transaction.Commit();
+        }
+    }
+
+    protected void btnAdmit_Click(object sender, EventArgs e)
+    {
+        string[] chosen = ChosenApplicants();
+        if (chosen.Length != 1)
+        {
+            Alert("Select one applicant to admit");
+            return;
+        }
+        DataRow a = Applicant(chosen[0]);
+        if (a == null || (bool)a["admitted"])
+        {
+            Alert("The applicant is already admitted");
+            return;
+        }
+        AdmitApplicant = chosen[0];
+        spstudDet.Visible = true;
+        spstudDet.InnerText = chosen[0] + " - " + a["stud_name"] + " " + a["lastname"] + " - " + a["collname"] + " - " + a["course_name"] + " - " + a["dept_name"];
+        chkIsColDegChange.Checked = false;
+        Fill(ddlColChangeDeg, Select("SELECT college_code, collname FROM collinfo ORDER BY college_code"), "collname", "college_code");
+        Choose(ddlColChangeDeg, a["college_code"]);
+        BindChangeLists();
+        Choose(ddlBatChangeDeg, a["batch_year"]);
+        Choose(ddlEdulevChangeDeg, a["edu_level"]);
+        BindChangeDegrees();
+        Choose(ddlDegChangeDeg, Select("SELECT course_id FROM degree WHERE degree_code = @p0", a["degree_code"]).Rows[0][0]);
+        BindChangeDepts();
+        Choose(ddlDeptChangeDeg, a["degree_code"]);
+        EnableChangeLists();
+        Choose(ddl_community, a["community"]);
+        ddl_seattype.SelectedIndex = 0;
+        tdconces.Visible = false;
+        gridAdmLedge.DataSource = null;
+        gridAdmLedge.DataBind();
+        txt_gridAdmLedgeTot.Visible = false;
+        cbAdmLedgeFee.Checked = false;
+        ddlAdmLedge1.SelectedIndex = ddlAdmLedge2.SelectedIndex = 0;
+        txtAdmledge1Amt.Text = txtAdmledge2Amt.Text = txt_remarks.Text = "";
+        remark_div.Visible = true;
+        imgdiv2.Visible = true;
+        pnl2.Style["display"] = "block";
+    }
+
+    private void BindChangeLists()
+    {
+        Fill(ddlBatChangeDeg, Select("SELECT batch_year FROM batch ORDER BY batch_year DESC"), "batch_year", "batch_year");
+        FillWithSelect(ddlEdulevChangeDeg, Select("SELECT DISTINCT edu_level FROM course WHERE college_code = @p0 ORDER BY edu_level DESC", ToInt(ddlColChangeDeg.SelectedValue)), "edu_level", "edu_level");
+        BindChangeDegrees();
+    }
+
+    private void BindChangeDegrees()
+    {
+        FillWithSelect(ddlDegChangeDeg, Select("SELECT course_id, course_name FROM course WHERE college_code = @p0 AND edu_level = @p1 ORDER BY course_id",
+            ToInt(ddlColChangeDeg.SelectedValue), ddlEdulevChangeDeg.SelectedValue), "course_name", "course_id");
+        BindChangeDepts();
+    }
+
+    private void BindChangeDepts()
+    {
+        FillWithSelect(ddlDeptChangeDeg, Select("SELECT g.degree_code, dp.dept_name FROM degree g JOIN department dp ON dp.dept_code = g.dept_code WHERE g.course_id = @p0 ORDER BY g.degree_code",
+            ToInt(ddlDegChangeDeg.SelectedValue)), "dept_name", "degree_code");
+    }
+
+    private void EnableChangeLists()
+    {
+        ddlColChangeDeg.Enabled = ddlBatChangeDeg.Enabled = ddlEdulevChangeDeg.Enabled = ddlDegChangeDeg.Enabled = ddlDeptChangeDeg.Enabled = chkIsColDegChange.Checked;
+    }
+
+    protected void chkIsColDegChange_CheckChange(object sender, EventArgs e)
+    {
+        EnableChangeLists();
+    }
+
+    protected void ddlColChangeDeg_SelectedIndexchange(object sender, EventArgs e)
+    {
+        BindChangeLists();
+    }
+
+    protected void ddlEdulevChangeDeg_SelectedIndexchange(object sender, EventArgs e)
+    {
+        BindChangeDegrees();
+    }
+
+    protected void ddlDegChangeDeg_SelectedIndexchange(object sender, EventArgs e)
+    {
+        BindChangeDepts();
+    }
+
+    // The degree the applicant is admitted to: the changed one where the change is ticked.
+    private int AdmitDegree()
+    {
+        if (chkIsColDegChange.Checked)
+            return ToInt(ddlDeptChangeDeg.SelectedValue);
+        DataRow a = Applicant(AdmitApplicant);
+        return a == null ? 0 : (int)a["degree_code"];
+    }
+
+    private static DataTable LedgerFees(int degree, int seatType, bool all = true)
+    {
+        return Select("SELECT l.ledger_name AS \"AdmLedger\", l.ledger_pk AS \"AdmLedgerId\", l.header_fk AS \"AdmHeaderId\", f.paymode AS \"AdmPaymode\","
+            + " '' AS \"AdmDedRes\", 0::numeric AS \"AdmFine\", 0::numeric AS \"AdmRefund\", f.fee_amount AS \"FeeAlloted\", 0::numeric AS \"Deduction\", f.fee_amount AS \"TotalAmt\""
+            + " FROM feeinfo f JOIN fm_ledgermaster l ON l.ledger_pk = f.ledger_fk WHERE f.degree_code = @p0 AND f.seat_type = @p1 ORDER BY l.header_fk, l.ledger_pk", degree, seatType);
+    }
+
+    private decimal ledgerTotal;
+
+    // Loads the ledgers and amounts of the degree and seat type, and the seat type's concessions.
+    protected void ddl_seattype_IndexChange(object sender, EventArgs e)
+    {
+        int seatType = ToInt(ddl_seattype.SelectedValue);
+        FillWithSelect(ddlconces, Select("SELECT conc_code, conc_name FROM concession WHERE seat_type = @p0 ORDER BY conc_code", seatType), "conc_name", "conc_code");
+        tdconces.Visible = ddlconces.Items.Count > 1;
+        BindLedgers();
+    }
+
+    private void BindLedgers()
+    {
+        ledgerTotal = 0;
+        gridAdmLedge.DataSource = LedgerFees(AdmitDegree(), ToInt(ddl_seattype.SelectedValue));
+        gridAdmLedge.DataBind();
+        txt_gridAdmLedgeTot.Visible = true;
+        txt_gridAdmLedgeTot.Text = "Total: " + Amount(ledgerTotal);
+    }
+
+    // Adds each ledger's amount to the total; with the ledger amounts in use, the boxes only show them.
+    protected void gridAdmLedge_OnRowDataBound(object sender, GridViewRowEventArgs e)
+    {
+        if (e.Row.RowType != DataControlRowType.DataRow)
+            return;
+        ledgerTotal += (decimal)((DataRowView)e.Row.DataItem)["FeeAlloted"];
+        ((TextBox)e.Row.FindControl("txtAdmFeeAllot")).ReadOnly = cbAdmLedgeFee.Checked;
+    }
+
+    protected void cbAdmLedgeFee_Change(object sender, EventArgs e)
+    {
+        BindLedgers();
+    }
+
+    private static string LedgerAmount(string ledger)
+    {
+        DataTable dt = Select("SELECT ledger_amount FROM fm_ledgermaster WHERE ledger_pk = @p0", ToInt(ledger));
+        return dt.Rows.Count == 0 ? "" : Amount((decimal)dt.Rows[0][0]);
+    }
+
+    protected void ddlAdmLedge1_IndexChanged(object sender, EventArgs e)
+    {
+        txtAdmledge1Amt.Text = LedgerAmount(ddlAdmLedge1.SelectedValue);
+    }
+
+    protected void ddlAdmLedge2_IndexChanged(object sender, EventArgs e)
+    {
+        txtAdmledge2Amt.Text = LedgerAmount(ddlAdmLedge2.SelectedValue);
+    }
+
+    // One ledger of a fee allotment.
+    protected class FeeLine
+    {
+        public int Ledger, Header;
+        public string Paymode;
+        public decimal Amount, Deduction;
+    }
+
+    private static string RowText(GridViewRow row, string id)
+    {
+        Control control = row.FindControl(id);
+        return control is TextBox ? ((TextBox)control).Text : ((Label)control).Text;
+    }
+
+    // The ledgers of gridAdmLedge with the typed or the ledger amounts, then the extra ledgers;
+    // null where an amount is not a number.
+    private List<FeeLine> AdmitLines(int degree, int seatType)
+    {
+        List<FeeLine> lines = new List<FeeLine>();
+        DataTable fees = LedgerFees(degree, seatType);
+        foreach (GridViewRow row in gridAdmLedge.Rows)
+        {
+            FeeLine line = new FeeLine { Ledger = ToInt(RowText(row, "lblAdmLedgerId")), Header = ToInt(RowText(row, "lblAdmHeaderId")), Paymode = RowText(row, "lblAdmPaymode") };
+            DataRow fee = fees.Rows.Cast<DataRow>().FirstOrDefault(r => (int)r["AdmLedgerId"] == line.Ledger);
+            if (cbAdmLedgeFee.Checked && fee != null)
+                line.Amount = (decimal)fee["FeeAlloted"];
+            else if (!TryAmount(RowText(row, "txtAdmFeeAllot"), out line.Amount))
+                return null;
+            lines.Add(line);
+        }
+        foreach (KeyValuePair<DropDownList, TextBox> extra in new[] { new KeyValuePair<DropDownList, TextBox>(ddlAdmLedge1, txtAdmledge1Amt), new KeyValuePair<DropDownList, TextBox>(ddlAdmLedge2, txtAdmledge2Amt) })
+        {
+            int ledger = ToInt(extra.Key.SelectedValue);
+            if (ledger == 0)
+                continue;
+            decimal amount;
+            if (!TryAmount(extra.Value.Text, out amount))
+                return null;
+            FeeLine line = lines.FirstOrDefault(l => l.Ledger == ledger);
+            if (line == null)
+                lines.Add(new FeeLine { Ledger = ledger, Header = (int)Select("SELECT header_fk FROM fm_ledgermaster WHERE ledger_pk = @p0", ledger).Rows[0][0], Paymode = "Term", Amount = amount });
+            else
+                line.Amount += amount;
+        }
+        return lines;
+    }
+
+    // The chosen concession: a percentage of every ledger, or an amount taken from the ledgers in turn.
+    private void ApplyConcession(List<FeeLine> lines)
+    {
+        DataTable conc = Select("SELECT conc_value FROM concession WHERE conc_code = @p0", ToInt(ddlconces.SelectedValue));
+        if (!tdconces.Visible || conc.Rows.Count == 0)
+            return;
+        decimal value = (decimal)conc.Rows[0][0];
+        foreach (FeeLine line in lines)
+        {
+            line.Deduction = rbtype.SelectedValue == "1" ? Math.Round(line.Amount * value / 100, 2) : Math.Min(value, line.Amount);
+            if (rbtype.SelectedValue != "1")
+                value -= line.Deduction;
+        }
+    }
+
+    protected static KeyValuePair<string, object[]> Statement(string sql, params object[] values)
+    {
+        return new KeyValuePair<string, object[]>(sql, values);
+    }
+
+    protected static IEnumerable<KeyValuePair<string, object[]>> AllotStatements(int appNo, IEnumerable<FeeLine> lines)
+    {
+        yield return Statement("DELETE FROM ft_feeallot WHERE app_no = @p0", appNo);
+        foreach (FeeLine line in lines)
+            yield return Statement("INSERT INTO ft_feeallot (app_no, ledger_fk, header_fk, paymode, fee_amount, deduct_amount, total_amount) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                appNo, line.Ledger, line.Header, line.Paymode, line.Amount, line.Deduction, line.Amount - line.Deduction);
+    }
+
+    // Admits the applicant with the seat type, community, remark and the fees of each ledger.
+    protected void btnfeesave_Click(object sender, EventArgs e)
+    {
+        DataRow a = Applicant(AdmitApplicant);
+        int seatType = ToInt(ddl_seattype.SelectedValue);
+        if (a == null || seatType == 0)
+        {
+            Alert("Select the seat type");
+            return;
+        }
+        int degree = AdmitDegree();
+        if (degree == 0)
+        {
+            Alert("Select the degree and department");
+            return;
+        }
+        List<FeeLine> lines = AdmitLines(degree, seatType);
+        if (lines == null)
+        {
+            Alert("Enter the amounts as numbers");
+            return;
+        }
+        ApplyConcession(lines);
+        int appNo = (int)a["app_no"];
+        int college = chkIsColDegChange.Checked ? ToInt(ddlColChangeDeg.SelectedValue) : (int)a["college_code"];
+        int batch = chkIsColDegChange.Checked ? ToInt(ddlBatChangeDeg.SelectedValue) : (int)a["batch_year"];
+        int community = ToInt(ddl_community.SelectedValue);
+        List<KeyValuePair<string, object[]>> statements = new List<KeyValuePair<string, object[]>>
+        {
+            Statement("INSERT INTO registration (app_no, college_code, batch_year, degree_code, seat_type, community, remarks) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                appNo, college, batch, degree, seatType, community == 0 ? null : (object)community, txt_remarks.Text.Trim()),
+            Statement("UPDATE applyn SET status = 2, community = coalesce(@p1, community) WHERE app_no = @p0", appNo, community == 0 ? null : (object)community)
+        };
+        statements.AddRange(AllotStatements(appNo, lines));
+        ExecuteAll(statements);
+        CloseAdmit();
+    }
+
+    private void CloseAdmit()
+    {
+        imgdiv2.Visible = false;
+        pnl2.Style["display"] = "none";
+        AdmitApplicant = "";
+    }
+
+    protected void btn_popclose_Click(object sender, EventArgs e)
+    {
+        CloseAdmit();
+    }
+
+    protected void btn_errorclose_Click(object sender, EventArgs e)
+    {
+        Div2.Visible = false;
     }
 
     #endregion
@@ -1234,10 +1574,6 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     {
     }
 
-    protected void btnAdmit_Click(object sender, EventArgs e)
-    {
-    }
-
     protected void btnClosePop_click(object sender, EventArgs e)
     {
     }
@@ -1270,15 +1606,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     {
     }
 
-    protected void btn_errorclose_Click(object sender, EventArgs e)
-    {
-    }
-
     protected void btn_photoupload_OnClick(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_popclose_Click(object sender, EventArgs e)
     {
     }
 
@@ -1286,47 +1614,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     {
     }
 
-    protected void btnfeesave_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void cbAdmLedgeFee_Change(object sender, EventArgs e)
-    {
-    }
-
     protected void cbDegreeUpdate_Changed(object sender, EventArgs e)
-    {
-    }
-
-    protected void chkIsColDegChange_CheckChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddlAdmLedge1_IndexChanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddlAdmLedge2_IndexChanged(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddlColChangeDeg_SelectedIndexchange(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddlDegChangeDeg_SelectedIndexchange(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddlEdulevChangeDeg_SelectedIndexchange(object sender, EventArgs e)
-    {
-    }
-
-    protected void ddl_seattype_IndexChange(object sender, EventArgs e)
-    {
-    }
-
-    protected void gridAdmLedge_OnRowDataBound(object sender, GridViewRowEventArgs e)
     {
     }
 
