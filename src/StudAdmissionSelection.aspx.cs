@@ -697,7 +697,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
             spSeating.InnerText = "Phone: " + c["phoneno"] + "  Email: " + c["email"] + "  Web: " + c["website"];
             imgLeftLogo.Visible = c["logo"] != DBNull.Value;
             if (imgLeftLogo.Visible)
-                imgLeftLogo.ImageUrl = "data:image/png;base64," + Convert.ToBase64String((byte[])c["logo"]);
+                imgLeftLogo.ImageUrl = Photo(c["logo"]);
         }
         spDateSession.InnerText = "Batch " + ddlBatch.SelectedValue + " - " + ddlEduLev.SelectedValue;
         sprptnamedt.InnerText = (ddl_coltypeadd.SelectedIndex > 0 ? ddl_coltypeadd.SelectedItem.Text : "Applicant List") + " - " + DateTime.Today.ToString(DateFormat, CultureInfo.InvariantCulture);
@@ -1078,6 +1078,110 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     #endregion
 
+    #region Admission information and photo
+
+    // The type of an image by its first bytes, or null where the data is no image.
+    private static string ImageType(byte[] data)
+    {
+        if (data.Length > 3 && data[0] == 0x89 && data[1] == 'P' && data[2] == 'N' && data[3] == 'G')
+            return "image/png";
+        if (data.Length > 2 && data[0] == 0xFF && data[1] == 0xD8 && data[2] == 0xFF)
+            return "image/jpeg";
+        if (data.Length > 3 && data[0] == 'G' && data[1] == 'I' && data[2] == 'F' && data[3] == '8')
+            return "image/gif";
+        if (data.Length > 1 && data[0] == 'B' && data[1] == 'M')
+            return "image/bmp";
+        return null;
+    }
+
+    // The admission details of an admitted student.
+    private void ShowInformation(DataRow a)
+    {
+        DataTable dt = Select("SELECT r.*, t.textval AS stud_type_name FROM registration r LEFT JOIN textvaltable t ON t.textcode = r.stud_type WHERE r.app_no = @p0", a["app_no"]);
+        AddtionalInformationDiv.Visible = dt.Rows.Count > 0;
+        if (dt.Rows.Count == 0)
+            return;
+        DataRow r = dt.Rows[0];
+        txt_AdmissionNo.Text = r["adm_no"].ToString();
+        txt_AdmissionDate.Text = Day(r["adm_date"]);
+        StudentImage.ImageUrl = Photo(a["photo"]);
+        cbCounselling.Checked = r["counselling_no"] != DBNull.Value;
+        txtCounsellingNo.Text = r["counselling_no"].ToString();
+        txtCounsellingDt.Text = Day(r["counselling_date"]);
+        cbSame.Checked = r["adm_no"] != DBNull.Value && r["adm_no"].Equals(r["roll_no"]);
+        txt_rollno.Text = r["roll_no"].ToString();
+        if (r["stud_type"] != DBNull.Value)
+            Choose(ddlAdmissionStudType, r["stud_type"]);
+        transport_div.InnerText = "Transport: " + YesNo(a["transport_req"]) + ((bool)a["transport_req"] ? " - " + a["boarding_point"] : "");
+        Hostel_div.Rows[0].Cells[0].InnerText = "Hostel:";
+        Hostel_div.Rows[0].Cells[1].InnerText = YesNo(a["hostel_req"]);
+        Choose(rblModeDet, r["mode"]);
+        lblBatchDet.Text = r["batch_year"].ToString();
+        lblCurSemDet.Text = r["current_semester"].ToString();
+    }
+
+    protected void btnUpdateInformation_Click(object sender, EventArgs e)
+    {
+        DataRow a = Applicant(CurrentApplicant);
+        if (a == null)
+            return;
+        string admissionNo = txt_AdmissionNo.Text.Trim();
+        DateTime admissionDate = DateTime.MinValue, counsellingDate = DateTime.MinValue;
+        if (admissionNo == "")
+        {
+            Alert("Enter the admission number");
+            return;
+        }
+        if ((txt_AdmissionDate.Text.Trim() != "" && !TryDate(txt_AdmissionDate.Text, out admissionDate))
+            || (cbCounselling.Checked && txtCounsellingDt.Text.Trim() != "" && !TryDate(txtCounsellingDt.Text, out counsellingDate)))
+        {
+            Alert("Enter the dates as dd/MM/yyyy");
+            return;
+        }
+        if (Select("SELECT 1 FROM registration WHERE adm_no = @p0 AND app_no <> @p1", admissionNo, a["app_no"]).Rows.Count > 0)
+        {
+            Alert("The admission number " + admissionNo + " is given to another student");
+            return;
+        }
+        Execute("UPDATE registration SET adm_no = @p1, adm_date = @p2, counselling_no = @p3, counselling_date = @p4, roll_no = @p5, stud_type = @p6 WHERE app_no = @p0",
+            a["app_no"], admissionNo, admissionDate == DateTime.MinValue ? null : (object)admissionDate,
+            cbCounselling.Checked ? txtCounsellingNo.Text.Trim() : null, counsellingDate == DateTime.MinValue ? null : (object)counsellingDate,
+            cbSame.Checked ? admissionNo : txt_rollno.Text.Trim(), ToInt(ddlAdmissionStudType.SelectedValue) == 0 ? null : (object)ToInt(ddlAdmissionStudType.SelectedValue));
+        ShowDetails(CurrentApplicant);
+    }
+
+    protected void linkbtn_Click(object sender, EventArgs e)
+    {
+        Label14.Text = "Add Student Photo";
+        photo_div.Visible = true;
+    }
+
+    // Keeps the chosen image as the student's photo.
+    protected void btn_photoupload_OnClick(object sender, EventArgs e)
+    {
+        if (!fileuploadbrowse.HasFile)
+        {
+            Label14.Text = "Choose a photo to upload";
+            return;
+        }
+        byte[] data = fileuploadbrowse.FileBytes;
+        if (ImageType(data) == null)
+        {
+            Label14.Text = "The file is not an image";
+            return;
+        }
+        Execute("UPDATE applyn SET photo = @p1 WHERE app_formno = @p0", CurrentApplicant, data);
+        photo_div.Visible = false;
+        ShowDetails(CurrentApplicant);
+    }
+
+    protected void btn_uploadclose_OnClick(object sender, EventArgs e)
+    {
+        photo_div.Visible = false;
+    }
+
+    #endregion
+
     #region Report types
 
     private void BindReportTypes()
@@ -1242,7 +1346,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     private static string Photo(object value)
     {
-        return value == DBNull.Value ? "" : "data:image;base64," + Convert.ToBase64String((byte[])value);
+        return value == DBNull.Value ? "" : "data:" + ImageType((byte[])value) + ";base64," + Convert.ToBase64String((byte[])value);
     }
 
     private static DataRow Applicant(string applicationNo)
@@ -1323,6 +1427,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         pstdisd_span.InnerText = a["p_std"].ToString();
         ShowAcademic(a);
         ShowFees((int)a["app_no"], (bool)a["admitted"]);
+        ShowInformation(a);
     }
 
     private static DataTable Marks(int appNo)
@@ -1602,23 +1707,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     {
     }
 
-    protected void btnUpdateInformation_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_photoupload_OnClick(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_uploadclose_OnClick(object sender, EventArgs e)
-    {
-    }
-
     protected void cbDegreeUpdate_Changed(object sender, EventArgs e)
-    {
-    }
-
-    protected void linkbtn_Click(object sender, EventArgs e)
     {
     }
 }
