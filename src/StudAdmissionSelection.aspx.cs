@@ -889,7 +889,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         return a == null ? 0 : (int)a["degree_code"];
     }
 
-    private static DataTable LedgerFees(int degree, int seatType, bool all = true)
+    private static DataTable LedgerFees(int degree, int seatType)
     {
         return Select("SELECT l.ledger_name AS \"AdmLedger\", l.ledger_pk AS \"AdmLedgerId\", l.header_fk AS \"AdmHeaderId\", f.paymode AS \"AdmPaymode\","
             + " '' AS \"AdmDedRes\", 0::numeric AS \"AdmFine\", 0::numeric AS \"AdmRefund\", f.fee_amount AS \"FeeAlloted\", 0::numeric AS \"Deduction\", f.fee_amount AS \"TotalAmt\""
@@ -1182,6 +1182,116 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     #endregion
 
+    #region Degree details and fee update of an admitted student
+
+    private static DataRow Registration(string applicationNo)
+    {
+        DataTable dt = Select("SELECT r.*, a.app_formno, c.course_name || ' - ' || dp.dept_name AS degree_name, s.textval AS seat_name"
+            + " FROM registration r JOIN applyn a ON a.app_no = r.app_no JOIN degree g ON g.degree_code = r.degree_code"
+            + " JOIN course c ON c.course_id = g.course_id JOIN department dp ON dp.dept_code = g.dept_code"
+            + " JOIN textvaltable s ON s.textcode = r.seat_type WHERE a.app_formno = @p0", applicationNo);
+        return dt.Rows.Count > 0 ? dt.Rows[0] : null;
+    }
+
+    // Shows the student's batch, degree and seat type with the lists to change them.
+    protected void cbDegreeUpdate_Changed(object sender, EventArgs e)
+    {
+        DataRow r = Registration(CurrentApplicant);
+        if (r == null && cbDegreeUpdate.Checked)
+        {
+            cbDegreeUpdate.Checked = false;
+            Alert("Only an admitted student's degree can be updated");
+        }
+        divDegreeDetails.Visible = cbDegreeUpdate.Checked;
+        if (!cbDegreeUpdate.Checked)
+            return;
+        txt_OldApplNo.Text = CurrentApplicant;
+        txt_OldBatch.Text = r["batch_year"].ToString();
+        txt_OldDegree.Text = r["degree_name"].ToString();
+        txt_OldSeattype.Text = r["seat_name"].ToString();
+        Fill(upd_ddlBatch, Select("SELECT batch_year FROM batch ORDER BY batch_year DESC"), "batch_year", "batch_year");
+        Choose(upd_ddlBatch, r["batch_year"]);
+        Fill(upd_ddlDegree, Select("SELECT g.degree_code, c.course_name || ' - ' || dp.dept_name AS degree_name FROM degree g JOIN course c ON c.course_id = g.course_id"
+            + " JOIN department dp ON dp.dept_code = g.dept_code WHERE g.college_code = @p0 ORDER BY g.degree_code", r["college_code"]), "degree_name", "degree_code");
+        Choose(upd_ddlDegree, r["degree_code"]);
+        Choose(upd_ddlSeatType, r["seat_type"]);
+        chkFeesUpd.Checked = false;
+    }
+
+    // Stores the new batch, degree and seat type; with Fees Update, allots the new degree's fees.
+    protected void btnUpdDegDet_Click(object sender, EventArgs e)
+    {
+        DataRow r = Registration(CurrentApplicant);
+        if (r == null)
+            return;
+        int batch = ToInt(upd_ddlBatch.SelectedValue), degree = ToInt(upd_ddlDegree.SelectedValue), seatType = ToInt(upd_ddlSeatType.SelectedValue);
+        if (batch == (int)r["batch_year"] && degree == (int)r["degree_code"] && seatType == (int)r["seat_type"])
+        {
+            Alert("Nothing is changed");
+            return;
+        }
+        List<KeyValuePair<string, object[]>> statements = new List<KeyValuePair<string, object[]>>
+        {
+            Statement("UPDATE registration SET batch_year = @p1, degree_code = @p2, seat_type = @p3 WHERE app_no = @p0", r["app_no"], batch, degree, seatType)
+        };
+        if (chkFeesUpd.Checked)
+            statements.AddRange(AllotStatements((int)r["app_no"], LedgerFees(degree, seatType).Rows.Cast<DataRow>().Select(f => new FeeLine
+            {
+                Ledger = (int)f["AdmLedgerId"], Header = (int)f["AdmHeaderId"], Paymode = f["AdmPaymode"].ToString(), Amount = (decimal)f["FeeAlloted"]
+            })));
+        ExecuteAll(statements);
+        cbDegreeUpdate.Checked = false;
+        divDegreeDetails.Visible = false;
+        ShowDetails(CurrentApplicant);
+    }
+
+    // Every ledger of the student's degree and seat type, the ones not allotted with no amount.
+    protected void ShowAllCb_CheckedChange(object sender, EventArgs e)
+    {
+        DataRow r = Registration(CurrentApplicant);
+        if (r == null)
+            return;
+        DataTable fees = FeeAllot((int)r["app_no"]);
+        if (ShowAllCb.Checked)
+            foreach (DataRow ledger in LedgerFees((int)r["degree_code"], (int)r["seat_type"]).Rows)
+                if (!fees.Rows.Cast<DataRow>().Any(f => f["AdmLedgerId"].Equals(ledger["AdmLedgerId"])))
+                {
+                    ledger["FeeAlloted"] = ledger["TotalAmt"] = 0m;
+                    fees.ImportRow(ledger);
+                }
+        BindFees(fees);
+    }
+
+    // Stores the amounts and concessions typed in gridFeeDet.
+    protected void btnFeeUpdate_Click(object sender, EventArgs e)
+    {
+        DataRow r = Registration(CurrentApplicant);
+        if (r == null)
+            return;
+        List<FeeLine> lines = new List<FeeLine>();
+        foreach (GridViewRow row in gridFeeDet.Rows)
+        {
+            FeeLine line = new FeeLine { Ledger = ToInt(RowText(row, "lblAdmLedgerId")), Header = ToInt(RowText(row, "lblAdmHeaderId")), Paymode = RowText(row, "lblAdmPaymode") };
+            if (!TryAmount(RowText(row, "txtAdmFeeAllot"), out line.Amount) || !TryAmount(RowText(row, "txtAdmDeduc"), out line.Deduction))
+            {
+                Alert("Enter the amounts as numbers");
+                return;
+            }
+            if (line.Deduction > line.Amount)
+            {
+                Alert("The concession of " + RowText(row, "lblAdmLedger") + " is above its amount");
+                return;
+            }
+            if (line.Amount > 0)
+                lines.Add(line);
+        }
+        ExecuteAll(AllotStatements((int)r["app_no"], lines).ToList());
+        ShowAllCb.Checked = false;
+        BindFees(FeeAllot((int)r["app_no"]));
+    }
+
+    #endregion
+
     #region Report types
 
     private void BindReportTypes()
@@ -1376,6 +1486,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         zalnevel_print_div.Visible = false;
         cbpersonal.Checked = true;
         coursedetails.Visible = true;
+        cbDegreeUpdate.Checked = divDegreeDetails.Visible = false;
         stud_img.ImageUrl = Photo(a["photo"]);
         college_span.InnerText = a["collname"].ToString();
         degree_Span.InnerText = a["course_name"] + " - " + a["dept_name"];
@@ -1624,10 +1735,11 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     // For an admitted student, the fees allotted and their totals.
     private void ShowFees(int appNo, bool admitted)
     {
-        divstuddt.Visible = admitted;
+        divstuddt.Visible = lblstudmsg.Visible = btnFeeUpdate.Visible = ShowAllCb.Visible = admitted;
         if (!admitted)
             return;
         lblAppnoFee.Visible = true;
+        ShowAllCb.Checked = false;
         lblAppnoFee.Text = "Application No: " + CurrentApplicant;
         BindFees(FeeAllot(appNo));
     }
@@ -1675,15 +1787,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     {
     }
 
-    protected void ShowAllCb_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
     protected void btnClosePop_click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnFeeUpdate_Click(object sender, EventArgs e)
     {
     }
 
@@ -1700,14 +1804,6 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     }
 
     protected void btnSendSms_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnUpdDegDet_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void cbDegreeUpdate_Changed(object sender, EventArgs e)
     {
     }
 }
