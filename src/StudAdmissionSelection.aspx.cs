@@ -1292,6 +1292,118 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     #endregion
 
+    #region Interview call and rejection
+
+    // The applicants chosen in gridstud for the interview call or the rejection.
+    protected string[] PanelApplicants
+    {
+        get { return (string[])ViewState["chosen"] ?? new string[0]; }
+        set { ViewState["chosen"] = value; }
+    }
+
+    private bool OpenPanel2(Panel panel)
+    {
+        string[] chosen = ChosenApplicants();
+        if (chosen.Length == 0)
+        {
+            Alert("Select the applicants");
+            return false;
+        }
+        PanelApplicants = chosen;
+        panel9.Visible = panel == panel9;
+        panel11.Visible = panel == panel11;
+        panel2.Style["display"] = "block";
+        return true;
+    }
+
+    protected void btnInterview_Click(object sender, EventArgs e)
+    {
+        if (!OpenPanel2(panel9))
+            return;
+        txtPrepDate.Text = DateTime.Today.ToString(DateFormat, CultureInfo.InvariantCulture);
+        Txt_callDate.Text = txtVenue.Text = txtddAmount.Text = "";
+    }
+
+    // Calls each chosen applicant for interview on the date, time and venue, with the DD amount.
+    protected void Okay_clcik(object sender, EventArgs e)
+    {
+        DateTime prepared = DateTime.MinValue, interview;
+        decimal amount = 0;
+        if (!TryDate(Txt_callDate.Text, out interview) || (txtPrepDate.Text.Trim() != "" && !TryDate(txtPrepDate.Text, out prepared)))
+        {
+            Alert("Enter the dates as dd/MM/yyyy");
+            return;
+        }
+        if (txtddAmount.Text.Trim() != "" && !TryAmount(txtddAmount.Text, out amount))
+        {
+            Alert("Enter the DD amount as a number");
+            return;
+        }
+        Execute("UPDATE applyn SET status = 1, prep_date = @p1, interview_date = @p2, interview_time = @p3, venue = @p4, dd_amount = @p5 WHERE app_formno = ANY(@p0)",
+            PanelApplicants, prepared == DateTime.MinValue ? null : (object)prepared, interview,
+            ddlIntHr.SelectedItem.Text + ":" + ddlIntMin.SelectedValue + " " + ddlIntMed.SelectedItem.Text, txtVenue.Text.Trim(), amount);
+        ClosePanel2();
+    }
+
+    private void ClosePanel2()
+    {
+        panel2.Style["display"] = "none";
+        panel9.Visible = panel11.Visible = false;
+        PanelApplicants = null;
+    }
+
+    protected void Cancel_clcik(object sender, EventArgs e)
+    {
+        ClosePanel2();
+    }
+
+    protected void btnReject_Click(object sender, EventArgs e)
+    {
+        if (!OpenPanel2(panel11))
+            return;
+        btnrejectreason.SelectedIndex = 0;
+        Button13.Visible = true;
+        Button14.Visible = false;
+    }
+
+    // Rejects the chosen applicants with the chosen reason and lists them in Panel12.
+    protected void Button13_Click(object sender, EventArgs e)
+    {
+        int reason = ToInt(btnrejectreason.SelectedValue);
+        if (reason == 0)
+        {
+            Alert("Select the reason for rejection");
+            return;
+        }
+        Execute("UPDATE applyn SET status = 3, reject_reason = @p1 WHERE app_formno = ANY(@p0)", PanelApplicants, reason);
+        Button13.Visible = false;
+        Button14.Visible = true;
+        ShowRejected();
+    }
+
+    private void ShowRejected()
+    {
+        GridView rejected = new GridView { ID = "gridRejected", AutoGenerateColumns = true, GridLines = GridLines.Both };
+        rejected.DataSource = Select("SELECT a.app_formno AS \"Application No\", a.stud_name || coalesce(' ' || a.lastname, '') AS \"Name\", r.textval AS \"Reason\""
+            + " FROM applyn a JOIN textvaltable r ON r.textcode = a.reject_reason WHERE a.app_formno = ANY(@p0) ORDER BY a.app_formno", (object)PanelApplicants);
+        rejected.DataBind();
+        Panel12.Controls.Add(rejected);
+    }
+
+    // Shows the rejected applicants for printing.
+    protected void Button14_Click(object sender, EventArgs e)
+    {
+        ShowRejected();
+        ClientScript.RegisterStartupScript(GetType(), "print", "window.print();", true);
+    }
+
+    protected void Button15_Click(object sender, EventArgs e)
+    {
+        ClosePanel2();
+    }
+
+    #endregion
+
     #region Report types
 
     private void BindReportTypes()
@@ -1767,35 +1879,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     #endregion
 
-    protected void Button13_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void Button14_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void Button15_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void Cancel_clcik(object sender, EventArgs e)
-    {
-    }
-
-    protected void Okay_clcik(object sender, EventArgs e)
-    {
-    }
-
     protected void btnClosePop_click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnInterview_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnReject_Click(object sender, EventArgs e)
     {
     }
 
