@@ -1404,6 +1404,62 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     #endregion
 
+    #region SMS
+
+    protected void btnSendSms_Click(object sender, EventArgs e)
+    {
+        string[] chosen = ChosenApplicants();
+        if (chosen.Length == 0)
+        {
+            Alert("Select the applicants");
+            return;
+        }
+        PanelApplicants = chosen;
+        txt_SmsMsgPop.Text = "";
+        popSendSms.Style["display"] = "block";
+    }
+
+    // Sends one message through the gateway; false where the gateway does not take it.
+    private static bool SendSms(string mobile, string message)
+    {
+        try
+        {
+            using (System.Net.WebClient client = new System.Net.WebClient())
+                client.DownloadString(ConfigurationManager.AppSettings["SmsGatewayUrl"] + "?mobile=" + Uri.EscapeDataString(mobile) + "&message=" + Uri.EscapeDataString(message));
+            return true;
+        }
+        catch (System.Net.WebException)
+        {
+            return false;
+        }
+    }
+
+    // Sends the message to the mobile number of each chosen applicant.
+    protected void btnSendSmsPop_click(object sender, EventArgs e)
+    {
+        string message = txt_SmsMsgPop.Text.Trim();
+        if (message == "")
+        {
+            Alert("Enter the message");
+            return;
+        }
+        DataTable mobiles = Select("SELECT app_formno, coalesce(mobile, '') AS mobile FROM applyn WHERE app_formno = ANY(@p0) ORDER BY app_formno", (object)PanelApplicants);
+        List<string> failed = new List<string>();
+        foreach (DataRow row in mobiles.Rows)
+            if (row["mobile"].ToString() == "" || !SendSms(row["mobile"].ToString(), message))
+                failed.Add(row["mobile"].ToString() == "" ? row["app_formno"].ToString() : row["mobile"].ToString());
+        Alert((mobiles.Rows.Count - failed.Count) + " sent" + (failed.Count > 0 ? "; failed: " + string.Join(", ", failed.ToArray()) : ""));
+        btnClosePop_click(sender, e);
+    }
+
+    protected void btnClosePop_click(object sender, EventArgs e)
+    {
+        popSendSms.Style["display"] = "none";
+        PanelApplicants = null;
+    }
+
+    #endregion
+
     #region Report types
 
     private void BindReportTypes()
@@ -1879,15 +1935,5 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     #endregion
 
-    protected void btnClosePop_click(object sender, EventArgs e)
-    {
-    }
 
-    protected void btnSendSmsPop_click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnSendSms_Click(object sender, EventArgs e)
-    {
-    }
 }
