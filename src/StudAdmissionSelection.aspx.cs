@@ -488,9 +488,10 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         return DateTime.TryParseExact((text ?? "").Trim(), DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
     }
 
-    private static string Checked(ListControl list, char separator)
+    // The texts of the ticked items.
+    private static string Checked(ListControl list)
     {
-        return string.Join(separator.ToString(), list.Items.Cast<ListItem>().Where(i => i.Selected).Select(i => separator == ',' ? i.Value : i.Text).ToArray());
+        return string.Join(";", list.Items.Cast<ListItem>().Where(i => i.Selected).Select(i => i.Text).ToArray());
     }
 
     #endregion
@@ -499,7 +500,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     {
         if (!IsPostBack)
         {
-            Fill(ddlCollege, Select("SELECT college_code, collname FROM collinfo ORDER BY college_code"), "collname", "college_code");
+            Fill(ddlCollege, Colleges(), "collname", "college_code");
             BindCollegeLists();
             txt_fromdate.Text = DateTime.Today.ToString(DateFormat, CultureInfo.InvariantCulture);
             txt_todate.Text = txt_fromdate.Text;
@@ -528,18 +529,37 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     #region Filters
 
+    private static DataTable Colleges()
+    {
+        return Select("SELECT college_code, collname FROM collinfo ORDER BY college_code");
+    }
+
+    private static DataTable Batches()
+    {
+        return Select("SELECT batch_year FROM batch ORDER BY batch_year DESC");
+    }
+
+    private static DataTable EduLevels(string college)
+    {
+        return Select("SELECT DISTINCT edu_level FROM course WHERE college_code = @p0 ORDER BY edu_level DESC", ToInt(college));
+    }
+
+    private static DataTable Courses(string college, string eduLevel)
+    {
+        return Select("SELECT course_id, course_name FROM course WHERE college_code = @p0 AND edu_level = @p1 ORDER BY course_id", ToInt(college), eduLevel);
+    }
+
     // Batches, education levels and degrees of the chosen college.
     private void BindCollegeLists()
     {
-        Fill(ddlBatch, Select("SELECT batch_year FROM batch ORDER BY batch_year DESC"), "batch_year", "batch_year");
-        Fill(ddlEduLev, Select("SELECT DISTINCT edu_level FROM course WHERE college_code = @p0 ORDER BY edu_level DESC", ToInt(ddlCollege.SelectedValue)), "edu_level", "edu_level");
+        Fill(ddlBatch, Batches(), "batch_year", "batch_year");
+        Fill(ddlEduLev, EduLevels(ddlCollege.SelectedValue), "edu_level", "edu_level");
         BindDegree();
     }
 
     private void BindDegree()
     {
-        Fill(cbdegree, Select("SELECT course_id, course_name FROM course WHERE college_code = @p0 AND edu_level = @p1 ORDER BY course_id",
-            ToInt(ddlCollege.SelectedValue), ddlEduLev.SelectedValue), "course_name", "course_id");
+        Fill(cbdegree, Courses(ddlCollege.SelectedValue, ddlEduLev.SelectedValue), "course_name", "course_id");
         foreach (ListItem item in cbdegree.Items)
             item.Selected = true;
         BindDept();
@@ -556,8 +576,8 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     private void ShowChecked()
     {
-        txt_degree.Text = Checked(cbdegree, ';');
-        txt_dept.Text = Checked(cbdept, ';');
+        txt_degree.Text = Checked(cbdegree);
+        txt_dept.Text = Checked(cbdept);
     }
 
     protected void ddlCollege_SelectedIndexChanged(object sender, EventArgs e)
@@ -745,6 +765,485 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     #endregion
 
+    #region Report types
+
+    private void BindReportTypes()
+    {
+        Fill(ddl_coltypeadd, Select("SELECT type_id, type_name FROM columnordertype ORDER BY type_name"), "type_name", "type_id");
+        ddl_coltypeadd.Items.Insert(0, new ListItem("--Select--", "0"));
+    }
+
+    // The chosen type's columns in lb_column1, in their saved order; the others in lb_selectcolumn.
+    private void LoadColumns()
+    {
+        lblalerterr.Visible = false;
+        lb_column1.Items.Clear();
+        lb_selectcolumn.Items.Clear();
+        string[] chosen = SavedColumns();
+        foreach (string column in chosen)
+            lb_column1.Items.Add(column);
+        foreach (string[] column in ListColumns.Where(c => !chosen.Contains(c[0])))
+            lb_selectcolumn.Items.Add(column[0]);
+    }
+
+    private static void MoveColumns(ListBox from, ListBox to, bool all)
+    {
+        foreach (ListItem item in from.Items.Cast<ListItem>().Where(i => all || i.Selected).ToArray())
+        {
+            from.Items.Remove(item);
+            item.Selected = false;
+            to.Items.Add(item);
+        }
+    }
+
+    private void ColumnMessage(string message)
+    {
+        lblalerterr.Text = message;
+        lblalerterr.Visible = true;
+    }
+
+    protected void btnColumnOrder_Click(object sender, EventArgs e)
+    {
+        LoadColumns();
+        poppernew.Visible = true;
+    }
+
+    protected void ddl_coltypeadd_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        LoadColumns();
+    }
+
+    protected void btnMvOneRt_Click(object sender, EventArgs e)
+    {
+        MoveColumns(lb_selectcolumn, lb_column1, false);
+    }
+
+    protected void btnMvTwoRt_Click(object sender, EventArgs e)
+    {
+        MoveColumns(lb_selectcolumn, lb_column1, true);
+    }
+
+    protected void btnMvOneLt_Click(object sender, EventArgs e)
+    {
+        MoveColumns(lb_column1, lb_selectcolumn, false);
+    }
+
+    protected void btnMvTwoLt_Click(object sender, EventArgs e)
+    {
+        MoveColumns(lb_column1, lb_selectcolumn, true);
+    }
+
+    protected void btn_addtype_OnClick(object sender, EventArgs e)
+    {
+        txt_description11.Text = "";
+        panel_description11.Visible = true;
+        imgdiv33.Visible = true;
+    }
+
+    protected void btndescpopadd_Click(object sender, EventArgs e)
+    {
+        string name = txt_description11.Text.Trim();
+        if (name == "")
+        {
+            Alert("Enter the report type");
+            return;
+        }
+        if (Select("SELECT 1 FROM columnordertype WHERE type_name = @p0", name).Rows.Count > 0)
+        {
+            Alert("The report type already exists");
+            return;
+        }
+        Execute("INSERT INTO columnordertype (type_name) VALUES (@p0)", name);
+        BindReportTypes();
+        ddl_coltypeadd.SelectedValue = Select("SELECT type_id FROM columnordertype WHERE type_name = @p0", name).Rows[0][0].ToString();
+        LoadColumns();
+        imgdiv33.Visible = false;
+    }
+
+    protected void btndescpopexit_Click(object sender, EventArgs e)
+    {
+        imgdiv33.Visible = false;
+    }
+
+    protected void btn_deltype_OnClick(object sender, EventArgs e)
+    {
+        if (ddl_coltypeadd.SelectedIndex <= 0)
+        {
+            ColumnMessage("Select a report type");
+            return;
+        }
+        Execute("DELETE FROM columnordertype WHERE type_id = @p0", ToInt(ddl_coltypeadd.SelectedValue));
+        BindReportTypes();
+        LoadColumns();
+    }
+
+    protected void btnok_click(object sender, EventArgs e)
+    {
+        if (ddl_coltypeadd.SelectedIndex <= 0)
+        {
+            ColumnMessage("Select a report type");
+            return;
+        }
+        if (lb_column1.Items.Count == 0)
+        {
+            ColumnMessage("Select at least one column");
+            return;
+        }
+        int type = ToInt(ddl_coltypeadd.SelectedValue);
+        Execute("DELETE FROM columnorder WHERE type_id = @p0", type);
+        for (int i = 0; i < lb_column1.Items.Count; i++)
+            Execute("INSERT INTO columnorder (type_id, col_order, col_name) VALUES (@p0, @p1, @p2)", type, i + 1, lb_column1.Items[i].Text);
+        poppernew.Visible = false;
+    }
+
+    protected void btnclose_click(object sender, EventArgs e)
+    {
+        poppernew.Visible = false;
+    }
+
+    protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e)
+    {
+        poppernew.Visible = false;
+    }
+
+    #endregion
+
+    #region Applicant details
+
+    // The application number of the applicant whose details are open.
+    protected string CurrentApplicant
+    {
+        get { return (string)ViewState["app"] ?? ""; }
+        set { ViewState["app"] = value; }
+    }
+
+    private static string YesNo(object value)
+    {
+        return value != DBNull.Value && (bool)value ? "Yes" : "No";
+    }
+
+    private static string Day(object value)
+    {
+        return value == DBNull.Value ? "" : ((DateTime)value).ToString(DateFormat, CultureInfo.InvariantCulture);
+    }
+
+    private static string Photo(object value)
+    {
+        return value == DBNull.Value ? "" : "data:" + ImageType((byte[])value) + ";base64," + Convert.ToBase64String((byte[])value);
+    }
+
+    private static DataRow Applicant(string applicationNo)
+    {
+        DataTable dt = Select("SELECT a.*, cl.collname, cl.affliatedby, cl.address1 AS cl_address1, cl.address2 AS cl_address2, cl.district AS cl_district,"
+            + " cl.phoneno, cl.faxno, cl.email AS cl_email, cl.website, cl.logo, c.course_name, c.edu_level, dp.dept_name,"
+            + " c2.course_name || ' - ' || d2.dept_name AS choice2, c3.course_name || ' - ' || d3.dept_name AS choice3, cm.textval AS community_name,"
+            + " r.app_no IS NOT NULL AS admitted"
+            + " FROM applyn a JOIN collinfo cl ON cl.college_code = a.college_code"
+            + " JOIN degree g ON g.degree_code = a.degree_code JOIN course c ON c.course_id = g.course_id JOIN department dp ON dp.dept_code = g.dept_code"
+            + " LEFT JOIN degree g2 ON g2.degree_code = a.choice2_degree LEFT JOIN course c2 ON c2.course_id = g2.course_id LEFT JOIN department d2 ON d2.dept_code = g2.dept_code"
+            + " LEFT JOIN degree g3 ON g3.degree_code = a.choice3_degree LEFT JOIN course c3 ON c3.course_id = g3.course_id LEFT JOIN department d3 ON d3.dept_code = g3.dept_code"
+            + " LEFT JOIN textvaltable cm ON cm.textcode = a.community LEFT JOIN registration r ON r.app_no = a.app_no"
+            + " WHERE a.app_formno = @p0", applicationNo);
+        return dt.Rows.Count > 0 ? dt.Rows[0] : null;
+    }
+
+    // Opens panel4 with the applicant's details, qualifying marks and, once admitted, the fees.
+    private void ShowDetails(string applicationNo)
+    {
+        DataRow a = Applicant(applicationNo);
+        if (a == null)
+            return;
+        CurrentApplicant = applicationNo;
+        panel4.Style["display"] = "block";
+        Button6.Visible = true;
+        zalnevel_print_div.Visible = false;
+        cbpersonal.Checked = true;
+        coursedetails.Visible = true;
+        cbDegreeUpdate.Checked = divDegreeDetails.Visible = false;
+        stud_img.ImageUrl = Photo(a["photo"]);
+        college_span.InnerText = a["collname"].ToString();
+        degree_Span.InnerText = a["course_name"] + " - " + a["dept_name"];
+        graduation_span.InnerText = a["edu_level"].ToString();
+        course_span.InnerText = a["choice2"].ToString();
+        course_span2.InnerText = a["choice3"].ToString();
+        applicantname_span.InnerText = a["stud_name"].ToString();
+        applicantno_span.InnerText = applicationNo;
+        lastname_span.InnerText = a["lastname"].ToString();
+        dob_span.InnerText = Day(a["dob"]);
+        gender_span.InnerText = a["sex"].ToString();
+        parent_span.InnerText = a["parent_name"].ToString();
+        relationship_span.InnerText = a["relationship"].ToString();
+        occupation_span.InnerText = a["parent_occu"].ToString();
+        mothertongue_span.InnerText = a["mother_tongue"].ToString();
+        religion_span.InnerText = a["religion"].ToString();
+        nationality_span.InnerText = a["citizen"].ToString();
+        commuity_span.InnerText = a["community_name"].ToString();
+        Caste_span.InnerText = a["caste"].ToString();
+        tamilorigin_span.InnerText = YesNo(a["tamilorigin"]);
+        Ex_service_span.InnerText = YesNo(a["isexservice"]);
+        Differentlyable_Span.InnerText = YesNo(a["isdisable"]);
+        first_generation_Span.InnerText = YesNo(a["first_graduate"]);
+        residancerequired_span.InnerText = YesNo(a["hostel_req"]);
+        sport_span.InnerText = a["sports"].ToString();
+        Co_Curricular_span.InnerText = a["co_curricular"].ToString();
+        ncccadetspan.InnerText = YesNo(a["ncc"]);
+        caddressline1_span.InnerText = a["c_addr1"].ToString();
+        Addressline2_span.InnerText = a["c_addr2"].ToString();
+        Addressline3_span.InnerText = a["c_addr3"].ToString();
+        city_span.InnerText = a["c_city"].ToString();
+        state_span.InnerText = a["c_state"].ToString();
+        Country_span.InnerText = a["c_country"].ToString();
+        Postelcode_Span.InnerText = a["c_pincode"].ToString();
+        Mobilenumber_Span.InnerText = a["mobile"].ToString();
+        Alternatephone_span.InnerText = a["alt_phone"].ToString();
+        emailid_span.InnerText = a["email"].ToString();
+        std_ist_span.InnerText = a["c_std"].ToString();
+        paddressline1_span.InnerText = a["p_addr1"].ToString();
+        paddressline2_span.InnerText = a["p_addr2"].ToString();
+        paddressline3_span.InnerText = a["p_addr3"].ToString();
+        pcity_span.InnerText = a["p_city"].ToString();
+        pstate_span.InnerText = a["p_state"].ToString();
+        pcountry_span.InnerText = a["p_country"].ToString();
+        ppostelcode_span.InnerText = a["p_pincode"].ToString();
+        pmobilenumber_span.InnerText = a["p_mobile"].ToString();
+        palternatephone_span.InnerText = a["p_alt_phone"].ToString();
+        peamilid_span.InnerText = a["p_email"].ToString();
+        pstdisd_span.InnerText = a["p_std"].ToString();
+        ShowAcademic(a);
+        ShowFees((int)a["app_no"], (bool)a["admitted"]);
+        ShowInformation(a);
+    }
+
+    private static DataTable Marks(int appNo)
+    {
+        return Select("SELECT subject AS \"Subject\", marks AS \"Marks\", max_marks AS \"Maximum\" FROM perv_marks_history WHERE app_no = @p0 ORDER BY subject", appNo);
+    }
+
+    // The marks secured, the maximum and their percentage.
+    private static string[] MarkTotals(DataTable marks)
+    {
+        decimal total = marks.Rows.Cast<DataRow>().Sum(r => (decimal)r["Marks"]);
+        decimal maximum = marks.Rows.Cast<DataRow>().Sum(r => (decimal)r["Maximum"]);
+        return new[] { Amount(total), Amount(maximum), maximum == 0 ? "" : Amount(Math.Round(total * 100 / maximum, 2)) };
+    }
+
+    // The qualifying examination: the school of an undergraduate applicant, the degree of a
+    // postgraduate one, with the marks and their totals.
+    private void ShowAcademic(DataRow a)
+    {
+        int appNo = (int)a["app_no"];
+        DataTable prev = Select("SELECT * FROM stud_prev_details WHERE app_no = @p0", appNo);
+        DataTable marks = Marks(appNo);
+        bool ug = a["edu_level"].ToString() == "UG";
+        Academicinfo.Visible = prev.Rows.Count > 0;
+        ugdiv_verification.Visible = ugtotaldiv.Visible = ug;
+        pgdiv_verification.Visible = pgtotaldiv.Visible = !ug;
+        if (prev.Rows.Count == 0)
+            return;
+        DataRow p = prev.Rows[0];
+        string[] totals = MarkTotals(marks);
+        if (ug)
+        {
+            qualifyingexam_span.InnerText = p["qualifying_exam"].ToString();
+            Nameofschool_span.InnerText = p["institute"].ToString();
+            locationofschool_Span.InnerText = p["location"].ToString();
+            mediumofstudy_span.InnerText = p["medium"].ToString();
+            qualifyingboard_span.InnerText = p["board"].ToString();
+            Vocationalspan.InnerText = YesNo(p["vocational"]);
+            marksgrade_span.InnerText = "Marks";
+            VerificationGridug.DataSource = marks;
+            VerificationGridug.DataBind();
+            total_marks_secured.InnerText = totals[0];
+            maximum_marks.InnerText = totals[1];
+            percentage_span.InnerText = totals[2];
+            cutoffmark_span.InnerText = p["cutoff"].ToString();
+        }
+        else
+        {
+            ugqualifyingexam_span.InnerText = p["qualifying_exam"].ToString();
+            nameofcollege_Sapn.InnerText = p["institute"].ToString();
+            locationofcollege_sapn.InnerText = p["location"].ToString();
+            major_span.InnerText = p["major"].ToString();
+            typeofmajor_span.InnerText = p["major_type"].ToString();
+            typeofsemester_span.InnerText = p["semester_type"].ToString();
+            mediumofstudy_spanug.InnerText = p["medium"].ToString();
+            marksorgradeug_span.InnerText = "Marks";
+            reg_no_span.InnerText = p["reg_no"].ToString();
+            cutoffmarkpg.InnerText = p["cutoff"].ToString();
+            Verificationgridpg.DataSource = marks;
+            Verificationgridpg.DataBind();
+            percentagemajorspan.InnerText = totals[2];
+            majorsubjectspan.InnerText = totals[0];
+            alliedmajorspan.InnerText = totals[1];
+        }
+    }
+
+    protected void cbpersonal_Changed(object sender, EventArgs e)
+    {
+        coursedetails.Visible = cbpersonal.Checked;
+    }
+
+    protected void Page_Init(object sender, EventArgs e)
+    {
+        Button5.Click += Button5_Click;
+    }
+
+    // X closes the details.
+    protected void Button5_Click(object sender, EventArgs e)
+    {
+        panel4.Style["display"] = "none";
+        CurrentApplicant = "";
+    }
+
+    #endregion
+
+    #region Application print
+
+    // Fills the application's print form from the applicant's record and prints it.
+    protected void Button6_Clcik(object sender, EventArgs e)
+    {
+        DataRow a = Applicant(CurrentApplicant);
+        if (a == null)
+            return;
+        int appNo = (int)a["app_no"];
+        bool ug = a["edu_level"].ToString() == "UG";
+        coursedetails.Visible = Academicinfo.Visible = divstuddt.Visible = false;
+        zalnevel_print_div.Visible = clgHeader_tbl.Visible = true;
+        clglogoleft.Visible = a["logo"] != DBNull.Value;
+        clglogoleft.ImageUrl = Photo(a["logo"]);
+        collegename_span1.InnerText = a["collname"].ToString();
+        collegename_span2.InnerText = a["affliatedby"].ToString();
+        collegename_span3.InnerText = a["cl_address1"] + ", " + a["cl_address2"] + ", " + a["cl_district"];
+        clgphfax_span4.InnerText = "Phone: " + a["phoneno"] + "  Fax: " + a["faxno"];
+        clgemail_span5.InnerText = a["cl_email"].ToString();
+        clsgwebsite_span6.InnerText = a["website"].ToString();
+        applicationno_span1.InnerText = CurrentApplicant;
+        stud_printimg.ImageUrl = Photo(a["photo"]);
+        Institution_Name_span1.InnerText = a["collname"].ToString();
+        Graduation_span1.InnerText = a["edu_level"].ToString();
+        Degree_span1.InnerText = a["course_name"].ToString();
+        CourseI.InnerText = a["course_name"] + " - " + a["dept_name"];
+        choiseII.InnerText = a["choice2"].ToString();
+        choiseIIT.InnerText = a["choice3"].ToString();
+        DataTable prev = Select("SELECT * FROM stud_prev_details WHERE app_no = @p0", appNo);
+        DataTable marks = Marks(appNo);
+        regular_div.Visible = ugtotaltable.Visible = ug && prev.Rows.Count > 0;
+        lateral_div.Visible = pgtotaltable.Visible = !ug && prev.Rows.Count > 0;
+        if (prev.Rows.Count > 0)
+        {
+            DataRow p = prev.Rows[0];
+            string[] totals = MarkTotals(marks);
+            qualifyingexam_span1.InnerText = qualifyingexam_span2.InnerText = p["qualifying_exam"].ToString();
+            Nameofboard_span1.InnerText = p["board"].ToString();
+            Nameofschool_span1.InnerText = Nameofschool_span2.InnerText = p["institute"].ToString();
+            locationofschool_Span1.InnerText = collegelocation_span2.InnerText = p["location"].ToString();
+            Span9.InnerText = mediumofstudyug.InnerText = p["medium"].ToString();
+            Span10.InnerText = reg_no_span2.InnerText = p["reg_no"].ToString();
+            majorspan2.InnerText = p["major"].ToString();
+            Span15.InnerText = p["major_type"].ToString();
+            typeofsemester.InnerText = p["semester_type"].ToString();
+            markorgrade_span.InnerText = "Marks";
+            ug_totalmark_span1.InnerText = All_totalspan.InnerText = totals[0];
+            Span21.InnerText = Majortotalspan.InnerText = totals[1];
+            percentage.InnerText = Majorpracticalspan.InnerText = totals[2];
+            cutoffmark_span1.InnerText = p["cutoff"].ToString();
+        }
+        VerificationGridug1.DataSource = marks;
+        VerificationGridug1.DataBind();
+        Applicantname_span1.InnerText = a["stud_name"].ToString();
+        Span23.InnerText = a["lastname"].ToString();
+        dob_span1.InnerText = Day(a["dob"]);
+        sex_span1.InnerText = a["sex"].ToString();
+        mothertongue_span1.InnerText = a["mother_tongue"].ToString();
+        Religion_span1.InnerText = a["religion"].ToString();
+        Nationality_span1.InnerText = a["citizen"].ToString();
+        Community_span1.InnerText = a["community_name"].ToString();
+        Caste_span1.InnerText = a["caste"].ToString();
+        ishostelreq_span.InnerText = YesNo(a["hostel_req"]);
+        extracurricular_span.InnerText = a["co_curricular"].ToString();
+        bool mother = a["relationship"].ToString() == "Mother";
+        (mother ? mothernamespan : fathername_span1).InnerText = a["parent_name"].ToString();
+        (mother ? motheroccupationspan : foccup).InnerText = a["parent_occu"].ToString();
+        (mother ? mothercontactnospan : fathercontactnospan).InnerText = a["p_mobile"].ToString();
+        (mother ? motheremailspan : fatheremailidspan).InnerText = a["p_email"].ToString();
+        caddress1_span1.InnerText = a["c_addr1"].ToString();
+        caddress2_span1.InnerText = a["c_addr2"].ToString();
+        caddress3_span1.InnerText = a["c_addr3"].ToString();
+        ccity_span1.InnerText = a["c_city"].ToString();
+        cState_span1.InnerText = a["c_state"].ToString();
+        Country_span1.InnerText = a["c_country"].ToString();
+        Postelcode_Span1.InnerText = a["c_pincode"].ToString();
+        Mobilenumber_Span1.InnerText = a["mobile"].ToString();
+        Alternatephone_span1.InnerText = a["alt_phone"].ToString();
+        emailid_span1.InnerText = a["email"].ToString();
+        std_ist_span1.InnerText = a["c_std"].ToString();
+        paddressline1_span1.InnerText = a["p_addr1"].ToString();
+        paddressline2_span1.InnerText = a["p_addr2"].ToString();
+        paddressline3_span1.InnerText = a["p_addr3"].ToString();
+        pcity_span1.InnerText = a["p_city"].ToString();
+        pstate_span1.InnerText = a["p_state"].ToString();
+        pcountry_span1.InnerText = a["p_country"].ToString();
+        ppostelcode_span1.InnerText = a["p_pincode"].ToString();
+        pstdisd_span1.InnerText = a["p_std"].ToString();
+        ClientScript.RegisterStartupScript(GetType(), "print", "window.print();", true);
+    }
+
+    // The marks of the print form: subject left, numbers centred.
+    protected void verification_Databoud(object sender, GridViewRowEventArgs e)
+    {
+        for (int i = 1; i < e.Row.Cells.Count; i++)
+            e.Row.Cells[i].HorizontalAlign = HorizontalAlign.Center;
+    }
+
+    #endregion
+
+    #region Fees of an admitted student
+
+    private decimal allotted, concession;
+
+    private static DataTable FeeAllot(int appNo)
+    {
+        return Select("SELECT l.ledger_name AS \"AdmLedger\", f.ledger_fk AS \"AdmLedgerId\", f.header_fk AS \"AdmHeaderId\", f.paymode AS \"AdmPaymode\","
+            + " f.deduct_reason AS \"AdmDedRes\", f.fine_amount AS \"AdmFine\", f.refund_amount AS \"AdmRefund\", f.fee_amount AS \"FeeAlloted\","
+            + " f.deduct_amount AS \"Deduction\", f.total_amount AS \"TotalAmt\""
+            + " FROM ft_feeallot f JOIN fm_ledgermaster l ON l.ledger_pk = f.ledger_fk WHERE f.app_no = @p0 ORDER BY f.header_fk, f.ledger_fk", appNo);
+    }
+
+    // For an admitted student, the fees allotted and their totals.
+    private void ShowFees(int appNo, bool admitted)
+    {
+        divstuddt.Visible = lblstudmsg.Visible = btnFeeUpdate.Visible = ShowAllCb.Visible = admitted;
+        if (!admitted)
+            return;
+        lblAppnoFee.Visible = true;
+        ShowAllCb.Checked = false;
+        lblAppnoFee.Text = "Application No: " + CurrentApplicant;
+        BindFees(FeeAllot(appNo));
+    }
+
+    private void BindFees(DataTable fees)
+    {
+        allotted = concession = 0;
+        gridFeeDet.DataSource = fees;
+        gridFeeDet.DataBind();
+        trtotal.Visible = true;
+        lblaltamt.Text = Amount(allotted);
+        lblconsamt.Text = Amount(concession);
+        lbltotamt.Text = Amount(allotted - concession);
+    }
+
+    // Adds each ledger's allotted amount and concession to the totals.
+    protected void gridFeeDet_OnRowDataBound(object sender, GridViewRowEventArgs e)
+    {
+        if (e.Row.RowType != DataControlRowType.DataRow)
+            return;
+        DataRowView row = (DataRowView)e.Row.DataItem;
+        allotted += (decimal)row["FeeAlloted"];
+        concession += (decimal)row["Deduction"];
+    }
+
+    #endregion
+
     #region Admission
 
     // The application number of the applicant being admitted in imgdiv2.
@@ -811,7 +1310,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         spstudDet.Visible = true;
         spstudDet.InnerText = chosen[0] + " - " + a["stud_name"] + " " + a["lastname"] + " - " + a["collname"] + " - " + a["course_name"] + " - " + a["dept_name"];
         chkIsColDegChange.Checked = false;
-        Fill(ddlColChangeDeg, Select("SELECT college_code, collname FROM collinfo ORDER BY college_code"), "collname", "college_code");
+        Fill(ddlColChangeDeg, Colleges(), "collname", "college_code");
         Choose(ddlColChangeDeg, a["college_code"]);
         BindChangeLists();
         Choose(ddlBatChangeDeg, a["batch_year"]);
@@ -837,15 +1336,14 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     private void BindChangeLists()
     {
-        Fill(ddlBatChangeDeg, Select("SELECT batch_year FROM batch ORDER BY batch_year DESC"), "batch_year", "batch_year");
-        FillWithSelect(ddlEdulevChangeDeg, Select("SELECT DISTINCT edu_level FROM course WHERE college_code = @p0 ORDER BY edu_level DESC", ToInt(ddlColChangeDeg.SelectedValue)), "edu_level", "edu_level");
+        Fill(ddlBatChangeDeg, Batches(), "batch_year", "batch_year");
+        FillWithSelect(ddlEdulevChangeDeg, EduLevels(ddlColChangeDeg.SelectedValue), "edu_level", "edu_level");
         BindChangeDegrees();
     }
 
     private void BindChangeDegrees()
     {
-        FillWithSelect(ddlDegChangeDeg, Select("SELECT course_id, course_name FROM course WHERE college_code = @p0 AND edu_level = @p1 ORDER BY course_id",
-            ToInt(ddlColChangeDeg.SelectedValue), ddlEdulevChangeDeg.SelectedValue), "course_name", "course_id");
+        FillWithSelect(ddlDegChangeDeg, Courses(ddlColChangeDeg.SelectedValue, ddlEdulevChangeDeg.SelectedValue), "course_name", "course_id");
         BindChangeDepts();
     }
 
@@ -1209,7 +1707,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         txt_OldBatch.Text = r["batch_year"].ToString();
         txt_OldDegree.Text = r["degree_name"].ToString();
         txt_OldSeattype.Text = r["seat_name"].ToString();
-        Fill(upd_ddlBatch, Select("SELECT batch_year FROM batch ORDER BY batch_year DESC"), "batch_year", "batch_year");
+        Fill(upd_ddlBatch, Batches(), "batch_year", "batch_year");
         Choose(upd_ddlBatch, r["batch_year"]);
         Fill(upd_ddlDegree, Select("SELECT g.degree_code, c.course_name || ' - ' || dp.dept_name AS degree_name FROM degree g JOIN course c ON c.course_id = g.course_id"
             + " JOIN department dp ON dp.dept_code = g.dept_code WHERE g.college_code = @p0 ORDER BY g.degree_code", r["college_code"]), "degree_name", "degree_code");
@@ -1459,481 +1957,4 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     }
 
     #endregion
-
-    #region Report types
-
-    private void BindReportTypes()
-    {
-        Fill(ddl_coltypeadd, Select("SELECT type_id, type_name FROM columnordertype ORDER BY type_name"), "type_name", "type_id");
-        ddl_coltypeadd.Items.Insert(0, new ListItem("--Select--", "0"));
-    }
-
-    // The chosen type's columns in lb_column1, in their saved order; the others in lb_selectcolumn.
-    private void LoadColumns()
-    {
-        lblalerterr.Visible = false;
-        lb_column1.Items.Clear();
-        lb_selectcolumn.Items.Clear();
-        string[] chosen = SavedColumns();
-        foreach (string column in chosen)
-            lb_column1.Items.Add(column);
-        foreach (string[] column in ListColumns.Where(c => !chosen.Contains(c[0])))
-            lb_selectcolumn.Items.Add(column[0]);
-    }
-
-    private static void MoveColumns(ListBox from, ListBox to, bool all)
-    {
-        foreach (ListItem item in from.Items.Cast<ListItem>().Where(i => all || i.Selected).ToArray())
-        {
-            from.Items.Remove(item);
-            item.Selected = false;
-            to.Items.Add(item);
-        }
-    }
-
-    private void ColumnMessage(string message)
-    {
-        lblalerterr.Text = message;
-        lblalerterr.Visible = true;
-    }
-
-    protected void btnColumnOrder_Click(object sender, EventArgs e)
-    {
-        LoadColumns();
-        poppernew.Visible = true;
-    }
-
-    protected void ddl_coltypeadd_SelectedIndexChanged(object sender, EventArgs e)
-    {
-        LoadColumns();
-    }
-
-    protected void btnMvOneRt_Click(object sender, EventArgs e)
-    {
-        MoveColumns(lb_selectcolumn, lb_column1, false);
-    }
-
-    protected void btnMvTwoRt_Click(object sender, EventArgs e)
-    {
-        MoveColumns(lb_selectcolumn, lb_column1, true);
-    }
-
-    protected void btnMvOneLt_Click(object sender, EventArgs e)
-    {
-        MoveColumns(lb_column1, lb_selectcolumn, false);
-    }
-
-    protected void btnMvTwoLt_Click(object sender, EventArgs e)
-    {
-        MoveColumns(lb_column1, lb_selectcolumn, true);
-    }
-
-    protected void btn_addtype_OnClick(object sender, EventArgs e)
-    {
-        txt_description11.Text = "";
-        panel_description11.Visible = true;
-        imgdiv33.Visible = true;
-    }
-
-    protected void btndescpopadd_Click(object sender, EventArgs e)
-    {
-        string name = txt_description11.Text.Trim();
-        if (name == "")
-        {
-            Alert("Enter the report type");
-            return;
-        }
-        if (Select("SELECT 1 FROM columnordertype WHERE type_name = @p0", name).Rows.Count > 0)
-        {
-            Alert("The report type already exists");
-            return;
-        }
-        Execute("INSERT INTO columnordertype (type_name) VALUES (@p0)", name);
-        BindReportTypes();
-        ddl_coltypeadd.SelectedValue = Select("SELECT type_id FROM columnordertype WHERE type_name = @p0", name).Rows[0][0].ToString();
-        LoadColumns();
-        imgdiv33.Visible = false;
-    }
-
-    protected void btndescpopexit_Click(object sender, EventArgs e)
-    {
-        imgdiv33.Visible = false;
-    }
-
-    protected void btn_deltype_OnClick(object sender, EventArgs e)
-    {
-        if (ddl_coltypeadd.SelectedIndex <= 0)
-        {
-            ColumnMessage("Select a report type");
-            return;
-        }
-        Execute("DELETE FROM columnordertype WHERE type_id = @p0", ToInt(ddl_coltypeadd.SelectedValue));
-        BindReportTypes();
-        LoadColumns();
-    }
-
-    protected void btnok_click(object sender, EventArgs e)
-    {
-        if (ddl_coltypeadd.SelectedIndex <= 0)
-        {
-            ColumnMessage("Select a report type");
-            return;
-        }
-        if (lb_column1.Items.Count == 0)
-        {
-            ColumnMessage("Select at least one column");
-            return;
-        }
-        int type = ToInt(ddl_coltypeadd.SelectedValue);
-        Execute("DELETE FROM columnorder WHERE type_id = @p0", type);
-        for (int i = 0; i < lb_column1.Items.Count; i++)
-            Execute("INSERT INTO columnorder (type_id, col_order, col_name) VALUES (@p0, @p1, @p2)", type, i + 1, lb_column1.Items[i].Text);
-        poppernew.Visible = false;
-    }
-
-    protected void btnclose_click(object sender, EventArgs e)
-    {
-        poppernew.Visible = false;
-    }
-
-    protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e)
-    {
-        poppernew.Visible = false;
-    }
-
-    #endregion
-
-    #region Applicant details
-
-    // The application number of the applicant whose details are open.
-    protected string CurrentApplicant
-    {
-        get { return (string)ViewState["app"] ?? ""; }
-        set { ViewState["app"] = value; }
-    }
-
-    private static string YesNo(object value)
-    {
-        return value != DBNull.Value && (bool)value ? "Yes" : "No";
-    }
-
-    private static string Day(object value)
-    {
-        return value == DBNull.Value ? "" : ((DateTime)value).ToString(DateFormat, CultureInfo.InvariantCulture);
-    }
-
-    private static string Photo(object value)
-    {
-        return value == DBNull.Value ? "" : "data:" + ImageType((byte[])value) + ";base64," + Convert.ToBase64String((byte[])value);
-    }
-
-    private static DataRow Applicant(string applicationNo)
-    {
-        DataTable dt = Select("SELECT a.*, cl.collname, cl.affliatedby, cl.address1 AS cl_address1, cl.address2 AS cl_address2, cl.district AS cl_district,"
-            + " cl.phoneno, cl.faxno, cl.email AS cl_email, cl.website, cl.logo, c.course_name, c.edu_level, dp.dept_name,"
-            + " c2.course_name || ' - ' || d2.dept_name AS choice2, c3.course_name || ' - ' || d3.dept_name AS choice3, cm.textval AS community_name,"
-            + " r.app_no IS NOT NULL AS admitted"
-            + " FROM applyn a JOIN collinfo cl ON cl.college_code = a.college_code"
-            + " JOIN degree g ON g.degree_code = a.degree_code JOIN course c ON c.course_id = g.course_id JOIN department dp ON dp.dept_code = g.dept_code"
-            + " LEFT JOIN degree g2 ON g2.degree_code = a.choice2_degree LEFT JOIN course c2 ON c2.course_id = g2.course_id LEFT JOIN department d2 ON d2.dept_code = g2.dept_code"
-            + " LEFT JOIN degree g3 ON g3.degree_code = a.choice3_degree LEFT JOIN course c3 ON c3.course_id = g3.course_id LEFT JOIN department d3 ON d3.dept_code = g3.dept_code"
-            + " LEFT JOIN textvaltable cm ON cm.textcode = a.community LEFT JOIN registration r ON r.app_no = a.app_no"
-            + " WHERE a.app_formno = @p0", applicationNo);
-        return dt.Rows.Count > 0 ? dt.Rows[0] : null;
-    }
-
-    // Opens panel4 with the applicant's details, qualifying marks and, once admitted, the fees.
-    private void ShowDetails(string applicationNo)
-    {
-        DataRow a = Applicant(applicationNo);
-        if (a == null)
-            return;
-        CurrentApplicant = applicationNo;
-        panel4.Style["display"] = "block";
-        Button6.Visible = true;
-        zalnevel_print_div.Visible = false;
-        cbpersonal.Checked = true;
-        coursedetails.Visible = true;
-        cbDegreeUpdate.Checked = divDegreeDetails.Visible = false;
-        stud_img.ImageUrl = Photo(a["photo"]);
-        college_span.InnerText = a["collname"].ToString();
-        degree_Span.InnerText = a["course_name"] + " - " + a["dept_name"];
-        graduation_span.InnerText = a["edu_level"].ToString();
-        course_span.InnerText = a["choice2"].ToString();
-        course_span2.InnerText = a["choice3"].ToString();
-        applicantname_span.InnerText = a["stud_name"].ToString();
-        applicantno_span.InnerText = applicationNo;
-        lastname_span.InnerText = a["lastname"].ToString();
-        dob_span.InnerText = Day(a["dob"]);
-        gender_span.InnerText = a["sex"].ToString();
-        parent_span.InnerText = a["parent_name"].ToString();
-        relationship_span.InnerText = a["relationship"].ToString();
-        occupation_span.InnerText = a["parent_occu"].ToString();
-        mothertongue_span.InnerText = a["mother_tongue"].ToString();
-        religion_span.InnerText = a["religion"].ToString();
-        nationality_span.InnerText = a["citizen"].ToString();
-        commuity_span.InnerText = a["community_name"].ToString();
-        Caste_span.InnerText = a["caste"].ToString();
-        tamilorigin_span.InnerText = YesNo(a["tamilorigin"]);
-        Ex_service_span.InnerText = YesNo(a["isexservice"]);
-        Differentlyable_Span.InnerText = YesNo(a["isdisable"]);
-        first_generation_Span.InnerText = YesNo(a["first_graduate"]);
-        residancerequired_span.InnerText = YesNo(a["hostel_req"]);
-        sport_span.InnerText = a["sports"].ToString();
-        Co_Curricular_span.InnerText = a["co_curricular"].ToString();
-        ncccadetspan.InnerText = YesNo(a["ncc"]);
-        caddressline1_span.InnerText = a["c_addr1"].ToString();
-        Addressline2_span.InnerText = a["c_addr2"].ToString();
-        Addressline3_span.InnerText = a["c_addr3"].ToString();
-        city_span.InnerText = a["c_city"].ToString();
-        state_span.InnerText = a["c_state"].ToString();
-        Country_span.InnerText = a["c_country"].ToString();
-        Postelcode_Span.InnerText = a["c_pincode"].ToString();
-        Mobilenumber_Span.InnerText = a["mobile"].ToString();
-        Alternatephone_span.InnerText = a["alt_phone"].ToString();
-        emailid_span.InnerText = a["email"].ToString();
-        std_ist_span.InnerText = a["c_std"].ToString();
-        paddressline1_span.InnerText = a["p_addr1"].ToString();
-        paddressline2_span.InnerText = a["p_addr2"].ToString();
-        paddressline3_span.InnerText = a["p_addr3"].ToString();
-        pcity_span.InnerText = a["p_city"].ToString();
-        pstate_span.InnerText = a["p_state"].ToString();
-        pcountry_span.InnerText = a["p_country"].ToString();
-        ppostelcode_span.InnerText = a["p_pincode"].ToString();
-        pmobilenumber_span.InnerText = a["p_mobile"].ToString();
-        palternatephone_span.InnerText = a["p_alt_phone"].ToString();
-        peamilid_span.InnerText = a["p_email"].ToString();
-        pstdisd_span.InnerText = a["p_std"].ToString();
-        ShowAcademic(a);
-        ShowFees((int)a["app_no"], (bool)a["admitted"]);
-        ShowInformation(a);
-    }
-
-    private static DataTable Marks(int appNo)
-    {
-        return Select("SELECT subject AS \"Subject\", marks AS \"Marks\", max_marks AS \"Maximum\" FROM perv_marks_history WHERE app_no = @p0 ORDER BY subject", appNo);
-    }
-
-    // The qualifying examination: the school of an undergraduate applicant, the degree of a
-    // postgraduate one, with the marks and their totals.
-    private void ShowAcademic(DataRow a)
-    {
-        int appNo = (int)a["app_no"];
-        DataTable prev = Select("SELECT * FROM stud_prev_details WHERE app_no = @p0", appNo);
-        DataTable marks = Marks(appNo);
-        bool ug = a["edu_level"].ToString() == "UG";
-        Academicinfo.Visible = prev.Rows.Count > 0;
-        ugdiv_verification.Visible = ugtotaldiv.Visible = ug;
-        pgdiv_verification.Visible = pgtotaldiv.Visible = !ug;
-        if (prev.Rows.Count == 0)
-            return;
-        DataRow p = prev.Rows[0];
-        decimal total = marks.Rows.Cast<DataRow>().Sum(r => (decimal)r["Marks"]);
-        decimal maximum = marks.Rows.Cast<DataRow>().Sum(r => (decimal)r["Maximum"]);
-        string percentage = maximum == 0 ? "" : Math.Round(total * 100 / maximum, 2).ToString(CultureInfo.InvariantCulture);
-        if (ug)
-        {
-            qualifyingexam_span.InnerText = p["qualifying_exam"].ToString();
-            Nameofschool_span.InnerText = p["institute"].ToString();
-            locationofschool_Span.InnerText = p["location"].ToString();
-            mediumofstudy_span.InnerText = p["medium"].ToString();
-            qualifyingboard_span.InnerText = p["board"].ToString();
-            Vocationalspan.InnerText = YesNo(p["vocational"]);
-            marksgrade_span.InnerText = "Marks";
-            VerificationGridug.DataSource = marks;
-            VerificationGridug.DataBind();
-            total_marks_secured.InnerText = total.ToString(CultureInfo.InvariantCulture);
-            maximum_marks.InnerText = maximum.ToString(CultureInfo.InvariantCulture);
-            percentage_span.InnerText = percentage;
-            cutoffmark_span.InnerText = p["cutoff"].ToString();
-        }
-        else
-        {
-            ugqualifyingexam_span.InnerText = p["qualifying_exam"].ToString();
-            nameofcollege_Sapn.InnerText = p["institute"].ToString();
-            locationofcollege_sapn.InnerText = p["location"].ToString();
-            major_span.InnerText = p["major"].ToString();
-            typeofmajor_span.InnerText = p["major_type"].ToString();
-            typeofsemester_span.InnerText = p["semester_type"].ToString();
-            mediumofstudy_spanug.InnerText = p["medium"].ToString();
-            marksorgradeug_span.InnerText = "Marks";
-            reg_no_span.InnerText = p["reg_no"].ToString();
-            cutoffmarkpg.InnerText = p["cutoff"].ToString();
-            Verificationgridpg.DataSource = marks;
-            Verificationgridpg.DataBind();
-            percentagemajorspan.InnerText = percentage;
-            majorsubjectspan.InnerText = total.ToString(CultureInfo.InvariantCulture);
-            alliedmajorspan.InnerText = maximum.ToString(CultureInfo.InvariantCulture);
-        }
-    }
-
-    protected void cbpersonal_Changed(object sender, EventArgs e)
-    {
-        coursedetails.Visible = cbpersonal.Checked;
-    }
-
-    protected void Page_Init(object sender, EventArgs e)
-    {
-        Button5.Click += Button5_Click;
-    }
-
-    // X closes the details.
-    protected void Button5_Click(object sender, EventArgs e)
-    {
-        panel4.Style["display"] = "none";
-        CurrentApplicant = "";
-    }
-
-    #endregion
-
-    #region Application print
-
-    // Fills the application's print form from the applicant's record and prints it.
-    protected void Button6_Clcik(object sender, EventArgs e)
-    {
-        DataRow a = Applicant(CurrentApplicant);
-        if (a == null)
-            return;
-        int appNo = (int)a["app_no"];
-        bool ug = a["edu_level"].ToString() == "UG";
-        coursedetails.Visible = Academicinfo.Visible = divstuddt.Visible = false;
-        zalnevel_print_div.Visible = clgHeader_tbl.Visible = true;
-        clglogoleft.Visible = a["logo"] != DBNull.Value;
-        clglogoleft.ImageUrl = Photo(a["logo"]);
-        collegename_span1.InnerText = a["collname"].ToString();
-        collegename_span2.InnerText = a["affliatedby"].ToString();
-        collegename_span3.InnerText = a["cl_address1"] + ", " + a["cl_address2"] + ", " + a["cl_district"];
-        clgphfax_span4.InnerText = "Phone: " + a["phoneno"] + "  Fax: " + a["faxno"];
-        clgemail_span5.InnerText = a["cl_email"].ToString();
-        clsgwebsite_span6.InnerText = a["website"].ToString();
-        applicationno_span1.InnerText = CurrentApplicant;
-        stud_printimg.ImageUrl = Photo(a["photo"]);
-        Institution_Name_span1.InnerText = a["collname"].ToString();
-        Graduation_span1.InnerText = a["edu_level"].ToString();
-        Degree_span1.InnerText = a["course_name"].ToString();
-        CourseI.InnerText = a["course_name"] + " - " + a["dept_name"];
-        choiseII.InnerText = a["choice2"].ToString();
-        choiseIIT.InnerText = a["choice3"].ToString();
-        DataTable prev = Select("SELECT * FROM stud_prev_details WHERE app_no = @p0", appNo);
-        DataTable marks = Marks(appNo);
-        regular_div.Visible = ugtotaltable.Visible = ug && prev.Rows.Count > 0;
-        lateral_div.Visible = pgtotaltable.Visible = !ug && prev.Rows.Count > 0;
-        if (prev.Rows.Count > 0)
-        {
-            DataRow p = prev.Rows[0];
-            decimal total = marks.Rows.Cast<DataRow>().Sum(r => (decimal)r["Marks"]);
-            decimal maximum = marks.Rows.Cast<DataRow>().Sum(r => (decimal)r["Maximum"]);
-            string share = maximum == 0 ? "" : Math.Round(total * 100 / maximum, 2).ToString(CultureInfo.InvariantCulture);
-            qualifyingexam_span1.InnerText = qualifyingexam_span2.InnerText = p["qualifying_exam"].ToString();
-            Nameofboard_span1.InnerText = p["board"].ToString();
-            Nameofschool_span1.InnerText = Nameofschool_span2.InnerText = p["institute"].ToString();
-            locationofschool_Span1.InnerText = collegelocation_span2.InnerText = p["location"].ToString();
-            Span9.InnerText = mediumofstudyug.InnerText = p["medium"].ToString();
-            Span10.InnerText = reg_no_span2.InnerText = p["reg_no"].ToString();
-            majorspan2.InnerText = p["major"].ToString();
-            Span15.InnerText = p["major_type"].ToString();
-            typeofsemester.InnerText = p["semester_type"].ToString();
-            markorgrade_span.InnerText = "Marks";
-            ug_totalmark_span1.InnerText = All_totalspan.InnerText = total.ToString(CultureInfo.InvariantCulture);
-            Span21.InnerText = Majortotalspan.InnerText = maximum.ToString(CultureInfo.InvariantCulture);
-            percentage.InnerText = Majorpracticalspan.InnerText = share;
-            cutoffmark_span1.InnerText = p["cutoff"].ToString();
-        }
-        VerificationGridug1.DataSource = marks;
-        VerificationGridug1.DataBind();
-        Applicantname_span1.InnerText = a["stud_name"].ToString();
-        Span23.InnerText = a["lastname"].ToString();
-        dob_span1.InnerText = Day(a["dob"]);
-        sex_span1.InnerText = a["sex"].ToString();
-        mothertongue_span1.InnerText = a["mother_tongue"].ToString();
-        Religion_span1.InnerText = a["religion"].ToString();
-        Nationality_span1.InnerText = a["citizen"].ToString();
-        Community_span1.InnerText = a["community_name"].ToString();
-        Caste_span1.InnerText = a["caste"].ToString();
-        ishostelreq_span.InnerText = YesNo(a["hostel_req"]);
-        extracurricular_span.InnerText = a["co_curricular"].ToString();
-        bool mother = a["relationship"].ToString() == "Mother";
-        (mother ? mothernamespan : fathername_span1).InnerText = a["parent_name"].ToString();
-        (mother ? motheroccupationspan : foccup).InnerText = a["parent_occu"].ToString();
-        (mother ? mothercontactnospan : fathercontactnospan).InnerText = a["p_mobile"].ToString();
-        (mother ? motheremailspan : fatheremailidspan).InnerText = a["p_email"].ToString();
-        caddress1_span1.InnerText = a["c_addr1"].ToString();
-        caddress2_span1.InnerText = a["c_addr2"].ToString();
-        caddress3_span1.InnerText = a["c_addr3"].ToString();
-        ccity_span1.InnerText = a["c_city"].ToString();
-        cState_span1.InnerText = a["c_state"].ToString();
-        Country_span1.InnerText = a["c_country"].ToString();
-        Postelcode_Span1.InnerText = a["c_pincode"].ToString();
-        Mobilenumber_Span1.InnerText = a["mobile"].ToString();
-        Alternatephone_span1.InnerText = a["alt_phone"].ToString();
-        emailid_span1.InnerText = a["email"].ToString();
-        std_ist_span1.InnerText = a["c_std"].ToString();
-        paddressline1_span1.InnerText = a["p_addr1"].ToString();
-        paddressline2_span1.InnerText = a["p_addr2"].ToString();
-        paddressline3_span1.InnerText = a["p_addr3"].ToString();
-        pcity_span1.InnerText = a["p_city"].ToString();
-        pstate_span1.InnerText = a["p_state"].ToString();
-        pcountry_span1.InnerText = a["p_country"].ToString();
-        ppostelcode_span1.InnerText = a["p_pincode"].ToString();
-        pstdisd_span1.InnerText = a["p_std"].ToString();
-        ClientScript.RegisterStartupScript(GetType(), "print", "window.print();", true);
-    }
-
-    // The marks of the print form: subject left, numbers centred.
-    protected void verification_Databoud(object sender, GridViewRowEventArgs e)
-    {
-        for (int i = 1; i < e.Row.Cells.Count; i++)
-            e.Row.Cells[i].HorizontalAlign = HorizontalAlign.Center;
-    }
-
-    #endregion
-
-    #region Fees of an admitted student
-
-    private decimal allotted, concession;
-
-    private static DataTable FeeAllot(int appNo)
-    {
-        return Select("SELECT l.ledger_name AS \"AdmLedger\", f.ledger_fk AS \"AdmLedgerId\", f.header_fk AS \"AdmHeaderId\", f.paymode AS \"AdmPaymode\","
-            + " f.deduct_reason AS \"AdmDedRes\", f.fine_amount AS \"AdmFine\", f.refund_amount AS \"AdmRefund\", f.fee_amount AS \"FeeAlloted\","
-            + " f.deduct_amount AS \"Deduction\", f.total_amount AS \"TotalAmt\""
-            + " FROM ft_feeallot f JOIN fm_ledgermaster l ON l.ledger_pk = f.ledger_fk WHERE f.app_no = @p0 ORDER BY f.header_fk, f.ledger_fk", appNo);
-    }
-
-    // For an admitted student, the fees allotted and their totals.
-    private void ShowFees(int appNo, bool admitted)
-    {
-        divstuddt.Visible = lblstudmsg.Visible = btnFeeUpdate.Visible = ShowAllCb.Visible = admitted;
-        if (!admitted)
-            return;
-        lblAppnoFee.Visible = true;
-        ShowAllCb.Checked = false;
-        lblAppnoFee.Text = "Application No: " + CurrentApplicant;
-        BindFees(FeeAllot(appNo));
-    }
-
-    private void BindFees(DataTable fees)
-    {
-        allotted = concession = 0;
-        gridFeeDet.DataSource = fees;
-        gridFeeDet.DataBind();
-        trtotal.Visible = true;
-        lblaltamt.Text = allotted.ToString(CultureInfo.InvariantCulture);
-        lblconsamt.Text = concession.ToString(CultureInfo.InvariantCulture);
-        lbltotamt.Text = (allotted - concession).ToString(CultureInfo.InvariantCulture);
-    }
-
-    // Adds each ledger's allotted amount and concession to the totals.
-    protected void gridFeeDet_OnRowDataBound(object sender, GridViewRowEventArgs e)
-    {
-        if (e.Row.RowType != DataControlRowType.DataRow)
-            return;
-        DataRowView row = (DataRowView)e.Row.DataItem;
-        allotted += (decimal)row["FeeAlloted"];
-        concession += (decimal)row["Deduction"];
-    }
-
-    #endregion
-
-
 }
