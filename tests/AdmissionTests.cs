@@ -42,7 +42,7 @@ public class AdmissionTests
     [Fact]
     public async Task Save_without_a_seat_type_or_with_a_wrong_amount_is_refused()
     {
-        var page = await OpenAdmit("APP26009");
+        var page = await OpenAdmit("APP26001");
         await page.Click("btnfeesave");
         Assert.Equal("Select the seat type", page.Text("LblAlertMsg"));
         await page.Click("btn_errorclose");
@@ -54,7 +54,7 @@ public class AdmissionTests
         await page.Set("txtAdmledge1Amt", "ten").Click("btnfeesave");
         Assert.Equal("Enter the amounts as numbers", page.Text("LblAlertMsg"));
         await page.Click("btn_popclose");
-        Assert.DoesNotContain(page.Rows(), r => r[^1] == "Admitted" && r[1] == "APP26009");
+        Assert.DoesNotContain(page.Rows(), r => r[^1] == "Admitted" && r[1] == "APP26001");
     }
 
     [Fact]

@@ -28,8 +28,8 @@ public class DegreeAndFeeUpdateTests
     [Fact]
     public async Task A_fee_update_changes_the_totals_and_a_concession_above_its_amount_is_refused()
     {
-        var page = await AdmissionTests.Admit("APP26001");
-        await page.PostBack("appdetails", "APP26001");
+        var page = await AdmissionTests.Admit("APP26009");
+        await page.PostBack("appdetails", "APP26009");
         Assert.Equal(new[] { "Tuition Fee", "Lab Fee", "Library Fee" }, page.Rows("gridFeeDet").Select(r => r[1]).ToArray());
         await page.Set("gridFeeDet$ctl02$txtAdmFeeAllot", "21000").Click("btnFeeUpdate");
         Assert.Equal("26000", page.Text("lblaltamt"));
