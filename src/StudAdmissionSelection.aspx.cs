@@ -472,9 +472,13 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         list.DataBind();
     }
 
-    private static void FillTextVal(ListControl list, string criteria)
+    private static void FillTextVal(ListControl list, string criteria, bool withSelect = false)
     {
-        Fill(list, Select("SELECT textcode, textval FROM textvaltable WHERE textcriteria = @p0 ORDER BY textcode", criteria), "textval", "textcode");
+        DataTable dt = Select("SELECT textcode, textval FROM textvaltable WHERE textcriteria = @p0 ORDER BY textcode", criteria);
+        if (withSelect)
+            FillWithSelect(list, dt, "textval", "textcode");
+        else
+            Fill(list, dt, "textval", "textcode");
     }
 
     private static int ToInt(string value)
@@ -502,21 +506,17 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         {
             Fill(ddlCollege, Colleges(), "collname", "college_code");
             BindCollegeLists();
-            txt_fromdate.Text = DateTime.Today.ToString(DateFormat, CultureInfo.InvariantCulture);
+            txt_fromdate.Text = Day(DateTime.Today);
             txt_todate.Text = txt_fromdate.Text;
             FillTextVal(ddl_community, "comm");
-            FillTextVal(ddl_seattype, "seat");
-            ddl_seattype.Items.Insert(0, new ListItem("--Select--", "0"));
+            FillTextVal(ddl_seattype, "seat", true);
             FillTextVal(upd_ddlSeatType, "seat");
             Fill(ddlconces, Select("SELECT conc_code, conc_name FROM concession ORDER BY conc_code"), "conc_name", "conc_code");
-            FillTextVal(btnrejectreason, "rejre");
-            btnrejectreason.Items.Insert(0, new ListItem("--Select--", "0"));
+            FillTextVal(btnrejectreason, "rejre", true);
             FillTextVal(ddlAdmissionStudType, "stype");
             DataTable ledgers = Select("SELECT ledger_pk, ledger_name FROM fm_ledgermaster ORDER BY ledger_pk");
-            Fill(ddlAdmLedge1, ledgers, "ledger_name", "ledger_pk");
-            Fill(ddlAdmLedge2, ledgers, "ledger_name", "ledger_pk");
-            ddlAdmLedge1.Items.Insert(0, new ListItem("--Select--", "0"));
-            ddlAdmLedge2.Items.Insert(0, new ListItem("--Select--", "0"));
+            FillWithSelect(ddlAdmLedge1, ledgers, "ledger_name", "ledger_pk");
+            FillWithSelect(ddlAdmLedge2, ledgers, "ledger_name", "ledger_pk");
             for (int minute = 0; minute < 60; minute += 5)
                 ddlIntMin.Items.Add(minute.ToString("00"));
             BindReportTypes();
@@ -720,14 +720,14 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
                 imgLeftLogo.ImageUrl = Photo(c["logo"]);
         }
         spDateSession.InnerText = "Batch " + ddlBatch.SelectedValue + " - " + ddlEduLev.SelectedValue;
-        sprptnamedt.InnerText = (ddl_coltypeadd.SelectedIndex > 0 ? ddl_coltypeadd.SelectedItem.Text : "Applicant List") + " - " + DateTime.Today.ToString(DateFormat, CultureInfo.InvariantCulture);
-        spdate.InnerText = "From " + from.ToString(DateFormat, CultureInfo.InvariantCulture) + " To " + to.ToString(DateFormat, CultureInfo.InvariantCulture);
+        sprptnamedt.InnerText = (ddl_coltypeadd.SelectedIndex > 0 ? ddl_coltypeadd.SelectedItem.Text : "Applicant List") + " - " + Day(DateTime.Today);
+        spdate.InnerText = "From " + Day(from) + " To " + Day(to);
         tblcellsno.Text = "Batch: " + ddlBatch.SelectedValue;
         tblcellInvName.Text = "Edu Level: " + ddlEduLev.SelectedValue;
         tblcellHallNo.Text = "Degree: " + txt_degree.Text;
         tcInvSign.Text = "Department: " + txt_dept.Text;
-        TableCell4.Text = "From: " + from.ToString(DateFormat, CultureInfo.InvariantCulture);
-        TableCell6.Text = "To: " + to.ToString(DateFormat, CultureInfo.InvariantCulture);
+        TableCell4.Text = "From: " + Day(from);
+        TableCell6.Text = "To: " + Day(to);
         TableCell7.Text = "Applicants: " + count;
     }
 
@@ -769,8 +769,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     private void BindReportTypes()
     {
-        Fill(ddl_coltypeadd, Select("SELECT type_id, type_name FROM columnordertype ORDER BY type_name"), "type_name", "type_id");
-        ddl_coltypeadd.Items.Insert(0, new ListItem("--Select--", "0"));
+        FillWithSelect(ddl_coltypeadd, Select("SELECT type_id, type_name FROM columnordertype ORDER BY type_name"), "type_name", "type_id");
     }
 
     // The chosen type's columns in lb_column1, in their saved order; the others in lb_selectcolumn.
@@ -1818,7 +1817,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     {
         if (!OpenPanel2(panel9))
             return;
-        txtPrepDate.Text = DateTime.Today.ToString(DateFormat, CultureInfo.InvariantCulture);
+        txtPrepDate.Text = Day(DateTime.Today);
         Txt_callDate.Text = txtVenue.Text = txtddAmount.Text = "";
     }
 
