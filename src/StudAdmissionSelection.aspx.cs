@@ -1913,6 +1913,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         }
         PanelApplicants = chosen;
         txt_SmsMsgPop.Text = "";
+        popSendSms.Visible = true;
         popSendSms.Style["display"] = "block";
     }
 
@@ -1951,7 +1952,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     protected void btnClosePop_click(object sender, EventArgs e)
     {
-        popSendSms.Style["display"] = "none";
+        popSendSms.Visible = false;
         PanelApplicants = null;
     }
 

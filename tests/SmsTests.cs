@@ -19,6 +19,7 @@ public class SmsTests
         Assert.True(page.Shown("popSendSms"));
         await page.Set("txt_SmsMsgPop", text).Click("btnSendSmsPop");
         Assert.Equal("2 sent", page.Text("LblAlertMsg"));
+        Assert.False(page.Shown("popSendSms"));
         Assert.Equal(new[] { "9840011001\t" + text, "9840011009\t" + text }, File.ReadAllLines(Log).Where(l => l.EndsWith(text)).ToArray());
     }
 
@@ -31,5 +32,9 @@ public class SmsTests
         await page.Set("txt_SmsMsgPop", "   ").Click("btnSendSmsPop");
         Assert.Equal("Enter the message", page.Text("LblAlertMsg"));
         Assert.Equal(before, File.ReadAllLines(Log).Length);
+        await page.Click("Button2");
+        Assert.True(page.Shown("popSendSms"));
+        await page.Click("btnClosePop");
+        Assert.False(page.Shown("popSendSms"));
     }
 }
