@@ -1712,7 +1712,6 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
             + " JOIN department dp ON dp.dept_code = g.dept_code WHERE g.college_code = @p0 ORDER BY g.degree_code", r["college_code"]), "degree_name", "degree_code");
         Choose(upd_ddlDegree, r["degree_code"]);
         Choose(upd_ddlSeatType, r["seat_type"]);
-        chkFeesUpd.Checked = false;
     }
 
     // Stores the new batch, degree and seat type; with Fees Update, allots the new degree's fees.

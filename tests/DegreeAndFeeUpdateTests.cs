@@ -17,7 +17,7 @@ public class DegreeAndFeeUpdateTests
         await page.Click("btnUpdDegDet");
         Assert.Equal("Nothing is changed", page.Text("LblAlertMsg"));
         await page.Click("btn_errorcloseAlert");
-        await page.Set("upd_ddlDegree", "103").Set("upd_ddlSeatType", "6").Tick("chkFeesUpd").Click("btnUpdDegDet");
+        await page.Set("upd_ddlDegree", "103").Set("upd_ddlSeatType", "6").Click("btnUpdDegDet");
         Assert.Equal("40000", page.Text("lbltotamt"));
         Assert.Equal("0", page.Text("lblconsamt"));
         await page.Tick("cbDegreeUpdate").PostBack("cbDegreeUpdate");
