@@ -32,7 +32,7 @@ public class AdmissionInformationTests
         var other = await AdmittedDetails("APP26005");
         await other.Set("txt_AdmissionNo", "ADM2026-003").Click("btnUpdateInformation");
         Assert.Equal("The admission number ADM2026-003 is given to another student", other.Text("LblAlertMsg"));
-        await other.Click("btn_errorcloseAlert");
+        await other.Click("Button2");
         await other.Set("txt_AdmissionNo", "ADM2026-005").Set("txt_AdmissionDate", "2026/06/15").Click("btnUpdateInformation");
         Assert.Equal("Enter the dates as dd/MM/yyyy", other.Text("LblAlertMsg"));
     }

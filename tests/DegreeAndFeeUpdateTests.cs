@@ -16,7 +16,7 @@ public class DegreeAndFeeUpdateTests
         Assert.Equal("B.Com - Commerce", page.Value("txt_OldDegree"));
         await page.Click("btnUpdDegDet");
         Assert.Equal("Nothing is changed", page.Text("LblAlertMsg"));
-        await page.Click("btn_errorcloseAlert");
+        await page.Click("Button2");
         await page.Set("upd_ddlDegree", "103").Set("upd_ddlSeatType", "6").Click("btnUpdDegDet");
         Assert.Equal("40000", page.Text("lbltotamt"));
         Assert.Equal("0", page.Text("lblconsamt"));
@@ -37,7 +37,7 @@ public class DegreeAndFeeUpdateTests
 
         await page.Set("gridFeeDet$ctl03$txtAdmDeduc", "9000").Click("btnFeeUpdate");
         Assert.Equal("The concession of Lab Fee is above its amount", page.Text("LblAlertMsg"));
-        await page.Click("btn_errorcloseAlert");
+        await page.Click("Button2");
 
         await page.Set("gridFeeDet$ctl03$txtAdmDeduc", "400").Set("gridFeeDet$ctl04$txtAdmFeeAllot", "0").Set("gridFeeDet$ctl04$txtAdmDeduc", "0").Click("btnFeeUpdate");
         Assert.Equal(2, page.Rows("gridFeeDet").Count);

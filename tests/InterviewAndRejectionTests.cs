@@ -14,7 +14,7 @@ public class InterviewAndRejectionTests
         Assert.NotNull(page.Text("panel9"));
         await page.Set("Txt_callDate", "20/06/26").Click("Button7");
         Assert.Equal("Enter the dates as dd/MM/yyyy", page.Text("LblAlertMsg"));
-        await page.Click("btn_errorcloseAlert");
+        await page.Click("Button2");
         await page.Set("Txt_callDate", "20/06/2026").Set("ddlIntHr", "10").Set("ddlIntMin", "30").Set("txtVenue", "Seminar Hall")
             .Set("txtddAmount", "500").Click("Button7");
         Assert.False(page.Shown("panel2"));
@@ -30,7 +30,7 @@ public class InterviewAndRejectionTests
         await page.Click("Button13");
         Assert.Equal("Select the reason for rejection", page.Text("LblAlertMsg"));
         Assert.DoesNotContain(page.Rows(), r => r[^1] == "Rejected");
-        await page.Click("btn_errorcloseAlert");
+        await page.Click("Button2");
         await page.Set("btnrejectreason", "8").Click("Button13");
         Assert.Equal("Application No Name Reason APP26011 Deepak Suresh Marks below cut-off", page.Text("Panel12"));
         await page.Click("Button15");
