@@ -633,13 +633,6 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
             .Rows.Cast<DataRow>().Select(r => (string)r[0]).Where(c => ListColumns.Any(l => l[0] == c)).ToArray();
     }
 
-    // Lists the applicants that the filters match in gridstud and fills the list's header.
-    // Returns false, with the alert shown, where the dates are wrong or no applicant matches.
-    protected bool BindGrid()
-    {
-        return BindGrid(false);
-    }
-
     // The list is bound again before each page that shows it, so its boxes, links and statuses
     // are current after every postback.
     protected override void OnPreRender(EventArgs e)
@@ -658,7 +651,9 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     private bool listBound;
 
-    private bool BindGrid(bool quiet)
+    // Lists the applicants that the filters match in gridstud and fills the list's header.
+    // Returns false, with the alert shown unless quiet, where the dates are wrong or no applicant matches.
+    private bool BindGrid(bool quiet = false)
     {
         listBound = true;
         ShowChecked();
@@ -1457,6 +1452,12 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         return control is TextBox ? ((TextBox)control).Text : ((Label)control).Text;
     }
 
+    // The ledger of a row of gridAdmLedge or gridFeeDet, with no amount yet.
+    private static FeeLine RowLine(GridViewRow row)
+    {
+        return new FeeLine { Ledger = ToInt(RowText(row, "lblAdmLedgerId")), Header = ToInt(RowText(row, "lblAdmHeaderId")), Paymode = RowText(row, "lblAdmPaymode") };
+    }
+
     // The ledgers of gridAdmLedge with the typed or the ledger amounts, then the extra ledgers;
     // null where an amount is not a number.
     private List<FeeLine> AdmitLines(int degree, int seatType)
@@ -1465,7 +1466,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         DataTable fees = LedgerFees(degree, seatType);
         foreach (GridViewRow row in gridAdmLedge.Rows)
         {
-            FeeLine line = new FeeLine { Ledger = ToInt(RowText(row, "lblAdmLedgerId")), Header = ToInt(RowText(row, "lblAdmHeaderId")), Paymode = RowText(row, "lblAdmPaymode") };
+            FeeLine line = RowLine(row);
             DataRow fee = fees.Rows.Cast<DataRow>().FirstOrDefault(r => (int)r["AdmLedgerId"] == line.Ledger);
             if (cbAdmLedgeFee.Checked && fee != null)
                 line.Amount = (decimal)fee["FeeAlloted"];
@@ -1767,7 +1768,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         List<FeeLine> lines = new List<FeeLine>();
         foreach (GridViewRow row in gridFeeDet.Rows)
         {
-            FeeLine line = new FeeLine { Ledger = ToInt(RowText(row, "lblAdmLedgerId")), Header = ToInt(RowText(row, "lblAdmHeaderId")), Paymode = RowText(row, "lblAdmPaymode") };
+            FeeLine line = RowLine(row);
             if (!TryAmount(RowText(row, "txtAdmFeeAllot"), out line.Amount) || !TryAmount(RowText(row, "txtAdmDeduc"), out line.Deduction))
             {
                 Alert("Enter the amounts as numbers");
@@ -1797,15 +1798,21 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
         set { ViewState["chosen"] = value; }
     }
 
-    private bool OpenPanel2(Panel panel)
+    // Keeps the applicants chosen in gridstud for a popup; false, with the alert, where none is chosen.
+    private bool KeepChosen()
     {
         string[] chosen = ChosenApplicants();
         if (chosen.Length == 0)
-        {
             Alert("Select the applicants");
+        else
+            PanelApplicants = chosen;
+        return chosen.Length > 0;
+    }
+
+    private bool OpenPanel2(Panel panel)
+    {
+        if (!KeepChosen())
             return false;
-        }
-        PanelApplicants = chosen;
         panel9.Visible = panel == panel9;
         panel11.Visible = panel == panel11;
         panel2.Style["display"] = "block";
@@ -1904,13 +1911,8 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     protected void btnSendSms_Click(object sender, EventArgs e)
     {
-        string[] chosen = ChosenApplicants();
-        if (chosen.Length == 0)
-        {
-            Alert("Select the applicants");
+        if (!KeepChosen())
             return;
-        }
-        PanelApplicants = chosen;
         txt_SmsMsgPop.Text = "";
         popSendSms.Visible = true;
         popSendSms.Style["display"] = "block";

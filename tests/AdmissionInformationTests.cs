@@ -43,13 +43,11 @@ public class AdmissionInformationTests
         var page = await AdmittedDetails("APP26006");
         await page.Click("linkbtn");
         Assert.Equal("Add Student Photo", page.Text("Label14"));
-        await page.Post(new[] { Button("btn_photoupload") }, "", "", new ByteArrayContent(new byte[] { 1, 2, 3 }), "fileuploadbrowse");
+        await page.Click("btn_photoupload", new ByteArrayContent(new byte[] { 1, 2, 3 }), "fileuploadbrowse");
         Assert.Equal("The file is not an image", page.Text("Label14"));
         byte[] png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8DwHwAFBQIAX8jx0gAAAABJRU5ErkJggg==");
-        await page.Post(new[] { Button("btn_photoupload") }, "", "", new ByteArrayContent(png), "fileuploadbrowse");
+        await page.Click("btn_photoupload", new ByteArrayContent(png), "fileuploadbrowse");
         Assert.Null(page.Text("photo_div"));
         Assert.Contains("src=\"data:image/png;base64," + Convert.ToBase64String(png) + "\"", page.Html);
     }
-
-    private static System.Collections.Generic.KeyValuePair<string, string> Button(string id) => new(PageSession.Prefix + id, "x");
 }

@@ -74,13 +74,13 @@ public class PageSession
         return this;
     }
 
-    // Clicks a submit button.
-    public Task<PageSession> Click(string id) => Post(new[] { new KeyValuePair<string, string>(Full(id), "x") }, "", "");
+    // Clicks a submit button, with a file chosen in an upload box where one is given.
+    public Task<PageSession> Click(string id, HttpContent file = null, string fileField = null) => Post(new[] { new KeyValuePair<string, string>(Full(id), "x") }, "", "", file, fileField);
 
     // Raises a postback as __doPostBack does: an AutoPostBack list or box, or a link.
     public Task<PageSession> PostBack(string target, string argument = "") => Post(new KeyValuePair<string, string>[0], target.Contains('$') || target == "appdetails" ? target : Full(target), argument);
 
-    public async Task<PageSession> Post(IEnumerable<KeyValuePair<string, string>> extra, string target, string argument, HttpContent file = null, string fileField = null)
+    private async Task<PageSession> Post(IEnumerable<KeyValuePair<string, string>> extra, string target, string argument, HttpContent file = null, string fileField = null)
     {
         Set("__EVENTTARGET", target).Set("__EVENTARGUMENT", argument);
         HttpContent content;
