@@ -266,10 +266,10 @@ namespace ASP {
             // Each row's extender therefore binds to that row's own txtAdmFeeAllot, not to a box
             // in another row.
             @__ctrl.TargetControlID = "txtAdmFeeAllot";
-            // Keystrokes are limited to digits and lowercase letters, and ValidChars adds the dot.
-            // For example, "1250.75" can be typed, but "-" and "," are blocked on the client. This
+            // Keystrokes are limited to digits, and Custom lets ValidChars add the dot.
+            // For example, "1250.75" can be typed, but letters, "-" and "," are blocked on the client. This
             // filtering does not stop values posted by other means.
-            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
             @__ctrl.ValidChars = ".";
             return @__ctrl;
         }
@@ -347,8 +347,8 @@ namespace ASP {
             // The target must match the ID txtAdmDeduc above. If it does not, the extender cannot
             // find its control in the row.
             @__ctrl.TargetControlID = "txtAdmDeduc";
-            // This uses the same filter as the Alloted box: digits, lowercase letters and the dot.
-            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            // This uses the same filter as the Alloted box: digits and the dot.
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
             @__ctrl.ValidChars = ".";
             return @__ctrl;
         }

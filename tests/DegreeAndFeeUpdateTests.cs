@@ -31,6 +31,8 @@ public class DegreeAndFeeUpdateTests
         var page = await AdmissionTests.Admit("APP26009");
         await page.PostBack("appdetails", "APP26009");
         Assert.Equal(new[] { "Tuition Fee", "Lab Fee", "Library Fee" }, page.Rows("gridFeeDet").Select(r => r[1]).ToArray());
+        foreach (var box in new[] { "txtAdmFeeAllot", "txtAdmDeduc" })
+            Assert.Contains($"gridFeeDet_ctl02_{box}_0');if(!box)return;var ok='.0123456789';", page.Html);
         await page.Set("gridFeeDet$ctl02$txtAdmFeeAllot", "21000").Click("btnFeeUpdate");
         Assert.Equal("26000", page.Text("lblaltamt"));
         Assert.Equal("23500", page.Text("lbltotamt"));

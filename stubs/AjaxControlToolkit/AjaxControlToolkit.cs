@@ -68,7 +68,7 @@ namespace AjaxControlToolkit
 
         protected override string Script()
         {
-            string allowed = ValidChars ?? "";
+            string allowed = (FilterType & FilterTypes.Custom) != 0 ? ValidChars ?? "" : "";
             if ((FilterType & FilterTypes.Numbers) != 0) allowed += "0123456789";
             if ((FilterType & FilterTypes.LowercaseLetters) != 0) allowed += "abcdefghijklmnopqrstuvwxyz";
             if ((FilterType & FilterTypes.UppercaseLetters) != 0) allowed += "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
