@@ -7,16 +7,10 @@ namespace AdmissionSelection.Tests;
 
 public class AdmissionInformationTests
 {
-    private static async Task<PageSession> AdmittedDetails(string applicationNo)
-    {
-        var page = await AdmissionTests.Admit(applicationNo);
-        return await page.PostBack("appdetails", applicationNo);
-    }
-
     [Fact]
     public async Task Saved_information_reads_back_and_a_given_admission_number_is_refused()
     {
-        var page = await AdmittedDetails("APP26003");
+        var page = await AdmissionTests.AdmittedDetails("APP26003");
         Assert.Equal("2026", page.Text("lblBatchDet"));
         await page.Set("txt_AdmissionNo", "ADM2026-003").Set("txt_AdmissionDate", "15/06/2026").Tick("cbSame")
             .Tick("cbCounselling").Set("txtCounsellingNo", "4411").Set("txtCounsellingDt", "10/06/2026").Set("ddlAdmissionStudType", "12")
@@ -29,7 +23,7 @@ public class AdmissionInformationTests
         Assert.Equal("4411", page.Value("txtCounsellingNo"));
         Assert.Equal("Hosteller", page.Selected("ddlAdmissionStudType"));
 
-        var other = await AdmittedDetails("APP26005");
+        var other = await AdmissionTests.AdmittedDetails("APP26005");
         await other.Set("txt_AdmissionNo", "ADM2026-003").Click("btnUpdateInformation");
         Assert.Equal("The admission number ADM2026-003 is given to another student", other.Text("LblAlertMsg"));
         await other.Click("Button2");
@@ -40,7 +34,7 @@ public class AdmissionInformationTests
     [Fact]
     public async Task An_uploaded_photo_is_served_and_a_file_that_is_no_image_is_refused()
     {
-        var page = await AdmittedDetails("APP26006");
+        var page = await AdmissionTests.AdmittedDetails("APP26006");
         await page.Click("linkbtn");
         Assert.Equal("Add Student Photo", page.Text("Label14"));
         await page.Click("btn_photoupload", new ByteArrayContent(new byte[] { 1, 2, 3 }), "fileuploadbrowse");

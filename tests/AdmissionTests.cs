@@ -21,6 +21,13 @@ public class AdmissionTests
         return await page.Set("ddlconces", "1").Set("rbtype", "1").Click("btnfeesave");
     }
 
+    // Admits an applicant as Admit does and opens its details.
+    public static async Task<PageSession> AdmittedDetails(string applicationNo)
+    {
+        var page = await Admit(applicationNo);
+        return await page.PostBack("appdetails", applicationNo);
+    }
+
     [Fact]
     public async Task An_admission_with_a_concession_allots_the_fees_with_the_right_totals()
     {

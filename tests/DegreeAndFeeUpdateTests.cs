@@ -9,8 +9,7 @@ public class DegreeAndFeeUpdateTests
     [Fact]
     public async Task A_degree_change_with_fees_update_allots_the_new_degrees_fees()
     {
-        var page = await AdmissionTests.Admit("APP26004");
-        await page.PostBack("appdetails", "APP26004");
+        var page = await AdmissionTests.AdmittedDetails("APP26004");
         Assert.Equal("22500", page.Text("lbltotamt"));
         await page.Tick("cbDegreeUpdate").PostBack("cbDegreeUpdate");
         Assert.Equal("B.Com - Commerce", page.Value("txt_OldDegree"));
@@ -28,8 +27,7 @@ public class DegreeAndFeeUpdateTests
     [Fact]
     public async Task A_fee_update_changes_the_totals_and_a_concession_above_its_amount_is_refused()
     {
-        var page = await AdmissionTests.Admit("APP26009");
-        await page.PostBack("appdetails", "APP26009");
+        var page = await AdmissionTests.AdmittedDetails("APP26009");
         Assert.Equal(new[] { "Tuition Fee", "Lab Fee", "Library Fee" }, page.Rows("gridFeeDet").Select(r => r[1]).ToArray());
         foreach (var box in new[] { "txtAdmFeeAllot", "txtAdmDeduc" })
             Assert.Contains($"gridFeeDet_ctl02_{box}_0');if(!box)return;var ok='.0123456789';", page.Html);
