@@ -1271,7 +1271,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
     }
 
     // Runs the statements in one transaction.
-    protected static void ExecuteAll(List<KeyValuePair<string, object[]>> statements)
+    protected static void ExecuteAll(IEnumerable<KeyValuePair<string, object[]>> statements)
     {
         using (NpgsqlConnection con = Open())
         using (NpgsqlTransaction transaction = con.BeginTransaction())
@@ -1448,8 +1448,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
 
     private static string RowText(GridViewRow row, string id)
     {
-        Control control = row.FindControl(id);
-        return control is TextBox ? ((TextBox)control).Text : ((Label)control).Text;
+        return ((ITextControl)row.FindControl(id)).Text;
     }
 
     // The ledger of a row of gridAdmLedge or gridFeeDet, with no amount yet.
@@ -1782,7 +1781,7 @@ public partial class StudAdmissionSelection : System.Web.UI.Page
             if (line.Amount > 0)
                 lines.Add(line);
         }
-        ExecuteAll(AllotStatements((int)r["app_no"], lines).ToList());
+        ExecuteAll(AllotStatements((int)r["app_no"], lines));
         ShowAllCb.Checked = false;
         BindFees(FeeAllot((int)r["app_no"]));
     }
